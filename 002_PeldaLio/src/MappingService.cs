@@ -1,0 +1,99 @@
+using System;
+using Android.OS;
+using Android.Runtime;
+
+namespace FR.Ralsadex.Sdk.Mapping.Cone.Gen2
+{
+	// Metadata.xml XPath class reference: path="/api/package[@name='fr.ralsadex.sdk.mapping.cone.gen2']/class[@name='MappingService']"
+	[global::Android.Runtime.Register ("fr/ralsadex/sdk/mapping/cone/gen2/MappingService", DoNotGenerateAcw=true)]
+	public class MappingService : global::Android.App.Service {
+
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("fr/ralsadex/sdk/mapping/cone/gen2/MappingService", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (MappingService); }
+		}
+
+		protected MappingService (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static IntPtr id_ctor;
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='fr.ralsadex.sdk.mapping.cone.gen2']/class[@name='MappingService']/constructor[@name='MappingService' and count(parameter)=0]"
+		[Register (".ctor", "()V", "")]
+		public MappingService ()
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				if (GetType () != typeof (MappingService)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "()V", new JValue [] {}),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "()V", new JValue [] {});
+					return;
+				}
+
+				if (id_ctor == IntPtr.Zero)
+					id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
+			} finally {
+			}
+		}
+
+		static Delegate cb_onBind_Landroid_content_Intent_;
+		#pragma warning disable 0169
+		static Delegate GetOnBind_Landroid_content_Intent_Handler ()
+		{
+			if (cb_onBind_Landroid_content_Intent_ == null)
+				cb_onBind_Landroid_content_Intent_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_OnBind_Landroid_content_Intent_);
+			return cb_onBind_Landroid_content_Intent_;
+		}
+
+		static IntPtr n_OnBind_Landroid_content_Intent_ (IntPtr jnienv, IntPtr native__this, IntPtr native_intent)
+		{
+			global::FR.Ralsadex.Sdk.Mapping.Cone.Gen2.MappingService __this = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Mapping.Cone.Gen2.MappingService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Android.Content.Intent intent = global::Java.Lang.Object.GetObject<global::Android.Content.Intent> (native_intent, JniHandleOwnership.DoNotTransfer);
+			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.OnBind (intent));
+			return __ret;
+		}
+		#pragma warning restore 0169
+
+		static IntPtr id_onBind_Landroid_content_Intent_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='fr.ralsadex.sdk.mapping.cone.gen2']/class[@name='MappingService']/method[@name='onBind' and count(parameter)=1 and parameter[1][@type='android.content.Intent']]"
+		[Register ("onBind", "(Landroid/content/Intent;)Landroid/os/IBinder;", "GetOnBind_Landroid_content_Intent_Handler")]
+		public override unsafe global::Android.OS.IBinder OnBind (global::Android.Content.Intent intent)
+		{
+			if (id_onBind_Landroid_content_Intent_ == IntPtr.Zero)
+				id_onBind_Landroid_content_Intent_ = JNIEnv.GetMethodID (class_ref, "onBind", "(Landroid/content/Intent;)Landroid/os/IBinder;");
+			try {
+
+				if (GetType () == ThresholdType) {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (intent);
+					global::Android.OS.IBinder __ret = global::Java.Lang.Object.GetObject<global::Android.OS.IBinder>(JNIEnv.CallObjectMethod  (Handle, id_onBind_Landroid_content_Intent_, __args), JniHandleOwnership.TransferLocalRef);
+					return __ret;
+				} else {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (intent);
+					global::Android.OS.IBinder __ret = global::Java.Lang.Object.GetObject<global::Android.OS.IBinder>(JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onBind", "(Landroid/content/Intent;)Landroid/os/IBinder;"), __args), JniHandleOwnership.TransferLocalRef);
+					return __ret;
+				}
+			} finally {
+			}
+		}
+
+	}
+}

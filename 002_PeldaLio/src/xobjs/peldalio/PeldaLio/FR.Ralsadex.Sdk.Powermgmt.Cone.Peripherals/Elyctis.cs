@@ -1,0 +1,132 @@
+using System;
+using Android.Runtime;
+
+namespace FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals;
+
+[global::Android.Runtime.Register ("fr/ralsadex/sdk/powermgmt/cone/peripherals/Elyctis", DoNotGenerateAcw=true)]
+public class Elyctis : global::FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals.PowerMgmtConeBase {
+	internal new static nint java_class_handle;
+
+	internal static nint class_ref {
+		get {
+			return JNIEnv.FindClass ("fr/ralsadex/sdk/powermgmt/cone/peripherals/Elyctis", ref java_class_handle);
+		}
+	}
+
+	protected override nint ThresholdClass {
+		get { return class_ref; }
+	}
+
+	protected override global::System.Type ThresholdType {
+		get { return typeof (Elyctis); }
+	}
+
+	protected Elyctis (nint javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+	{
+	}
+
+	static nint id_ctor;
+	// Metadata.xml XPath constructor reference: path="/api/package[@name='fr.ralsadex.sdk.powermgmt.cone.peripherals']/class[@name='Elyctis']/constructor[@name='Elyctis' and count(parameter)=0]"
+	[global::Android.Runtime.Register (".ctor", "()V", "")]
+	public Elyctis ()
+		: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		if (Handle != IntPtr.Zero)
+			return;
+
+		var t = GetType ();
+		if (t != typeof (Elyctis)) {
+			SetHandle (
+					JNIEnv.StartCreateInstance (t, "()V"), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, "()V");
+			return;
+		}
+
+		if (id_ctor == IntPtr.Zero)
+			id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
+		SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor), JniHandleOwnership.TransferLocalRef);
+
+		JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
+	}
+
+	static global::System.Delegate? cb_getPower_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_PeripheralTypes_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Manufacturers_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Models_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Interfaces_;
+#pragma warning disable CA1416, CA1422, CS3002, CS3003, CS8500
+	static Delegate GetGetPower_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_PeripheralTypes_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Manufacturers_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Models_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Interfaces_Handler ()
+	{
+		if (cb_getPower_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_PeripheralTypes_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Manufacturers_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Models_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Interfaces_ == null)
+			cb_getPower_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_PeripheralTypes_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Manufacturers_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Models_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Interfaces_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, bool>) n_GetPower_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_PeripheralTypes_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Manufacturers_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Models_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Interfaces_);
+		return cb_getPower_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_PeripheralTypes_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Manufacturers_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Models_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Interfaces_;
+	}
+
+	static bool n_GetPower_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_PeripheralTypes_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Manufacturers_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Models_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Interfaces_ (IntPtr jnienv, IntPtr native__this, IntPtr native_peripheralType, IntPtr native_manufacturer, IntPtr native_model, IntPtr native_interfaceType)
+	{
+		global::FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals.Elyctis __this = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals.Elyctis> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtPeripheralTypes? peripheralType = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtPeripheralTypes> (native_peripheralType, JniHandleOwnership.DoNotTransfer)!;
+		global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtManufacturers? manufacturer = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtManufacturers> (native_manufacturer, JniHandleOwnership.DoNotTransfer)!;
+		global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtModels? model = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtModels> (native_model, JniHandleOwnership.DoNotTransfer)!;
+		global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtInterfaces? interfaceType = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtInterfaces> (native_interfaceType, JniHandleOwnership.DoNotTransfer)!;
+		bool __ret = __this.GetPower (peripheralType, manufacturer, model, interfaceType);
+		return __ret;
+	}
+#pragma warning restore CA1416, CA1422, CS3002, CS3003, CS8500
+
+	static IntPtr id_getPower_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_PeripheralTypes_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Manufacturers_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Models_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Interfaces_;
+	// Metadata.xml XPath method reference: path="/api/package[@name='fr.ralsadex.sdk.powermgmt.cone.peripherals']/class[@name='Elyctis']/method[@name='getPower' and count(parameter)=4 and parameter[1][@type='fr.ralsadex.sdk.powermgmt.PowerMgmt.PeripheralTypes'] and parameter[2][@type='fr.ralsadex.sdk.powermgmt.PowerMgmt.Manufacturers'] and parameter[3][@type='fr.ralsadex.sdk.powermgmt.PowerMgmt.Models'] and parameter[4][@type='fr.ralsadex.sdk.powermgmt.PowerMgmt.Interfaces']]"
+	[global::Android.Runtime.Register ("getPower", "(Lfr/ralsadex/sdk/powermgmt/PowerMgmt$PeripheralTypes;Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Manufacturers;Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Models;Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Interfaces;)Z", "GetGetPower_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_PeripheralTypes_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Manufacturers_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Models_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Interfaces_Handler")]
+	public override unsafe bool GetPower (global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtPeripheralTypes peripheralType, global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtManufacturers manufacturer, global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtModels model, global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtInterfaces interfaceType)
+	{
+		if (id_getPower_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_PeripheralTypes_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Manufacturers_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Models_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Interfaces_ == IntPtr.Zero)
+			id_getPower_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_PeripheralTypes_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Manufacturers_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Models_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Interfaces_ = JNIEnv.GetMethodID (class_ref, "getPower", "(Lfr/ralsadex/sdk/powermgmt/PowerMgmt$PeripheralTypes;Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Manufacturers;Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Models;Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Interfaces;)Z");
+		JValue* __args = stackalloc JValue [4];
+		__args [0] = new JValue (peripheralType);
+		__args [1] = new JValue (manufacturer);
+		__args [2] = new JValue (model);
+		__args [3] = new JValue (interfaceType);
+		bool __rm;
+		if (GetType () == ThresholdType)
+			__rm = JNIEnv.CallBooleanMethod  (Handle, id_getPower_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_PeripheralTypes_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Manufacturers_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Models_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Interfaces_, __args);
+		else
+			__rm = JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPower", "(Lfr/ralsadex/sdk/powermgmt/PowerMgmt$PeripheralTypes;Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Manufacturers;Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Models;Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Interfaces;)Z"), __args);
+		return __rm;
+	}
+
+	static global::System.Delegate? cb_setPower_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_PeripheralTypes_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Manufacturers_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Models_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Interfaces_Z;
+#pragma warning disable CA1416, CA1422, CS3002, CS3003, CS8500
+	static Delegate GetSetPower_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_PeripheralTypes_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Manufacturers_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Models_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Interfaces_ZHandler ()
+	{
+		if (cb_setPower_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_PeripheralTypes_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Manufacturers_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Models_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Interfaces_Z == null)
+			cb_setPower_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_PeripheralTypes_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Manufacturers_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Models_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Interfaces_Z = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, bool>) n_SetPower_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_PeripheralTypes_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Manufacturers_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Models_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Interfaces_Z);
+		return cb_setPower_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_PeripheralTypes_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Manufacturers_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Models_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Interfaces_Z;
+	}
+
+	static void n_SetPower_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_PeripheralTypes_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Manufacturers_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Models_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Interfaces_Z (IntPtr jnienv, IntPtr native__this, IntPtr native_peripheralType, IntPtr native_manufacturer, IntPtr native_model, IntPtr native_interfaceType, bool powerValue)
+	{
+		global::FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals.Elyctis __this = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals.Elyctis> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtPeripheralTypes? peripheralType = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtPeripheralTypes> (native_peripheralType, JniHandleOwnership.DoNotTransfer)!;
+		global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtManufacturers? manufacturer = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtManufacturers> (native_manufacturer, JniHandleOwnership.DoNotTransfer)!;
+		global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtModels? model = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtModels> (native_model, JniHandleOwnership.DoNotTransfer)!;
+		global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtInterfaces? interfaceType = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtInterfaces> (native_interfaceType, JniHandleOwnership.DoNotTransfer)!;
+		__this.SetPower (peripheralType, manufacturer, model, interfaceType, powerValue);
+	}
+#pragma warning restore CA1416, CA1422, CS3002, CS3003, CS8500
+
+	static IntPtr id_setPower_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_PeripheralTypes_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Manufacturers_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Models_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Interfaces_Z;
+	// Metadata.xml XPath method reference: path="/api/package[@name='fr.ralsadex.sdk.powermgmt.cone.peripherals']/class[@name='Elyctis']/method[@name='setPower' and count(parameter)=5 and parameter[1][@type='fr.ralsadex.sdk.powermgmt.PowerMgmt.PeripheralTypes'] and parameter[2][@type='fr.ralsadex.sdk.powermgmt.PowerMgmt.Manufacturers'] and parameter[3][@type='fr.ralsadex.sdk.powermgmt.PowerMgmt.Models'] and parameter[4][@type='fr.ralsadex.sdk.powermgmt.PowerMgmt.Interfaces'] and parameter[5][@type='boolean']]"
+	[global::Android.Runtime.Register ("setPower", "(Lfr/ralsadex/sdk/powermgmt/PowerMgmt$PeripheralTypes;Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Manufacturers;Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Models;Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Interfaces;Z)V", "GetSetPower_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_PeripheralTypes_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Manufacturers_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Models_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Interfaces_ZHandler")]
+	public override unsafe void SetPower (global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtPeripheralTypes peripheralType, global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtManufacturers manufacturer, global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtModels model, global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtInterfaces interfaceType, bool powerValue)
+	{
+		if (id_setPower_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_PeripheralTypes_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Manufacturers_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Models_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Interfaces_Z == IntPtr.Zero)
+			id_setPower_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_PeripheralTypes_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Manufacturers_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Models_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Interfaces_Z = JNIEnv.GetMethodID (class_ref, "setPower", "(Lfr/ralsadex/sdk/powermgmt/PowerMgmt$PeripheralTypes;Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Manufacturers;Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Models;Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Interfaces;Z)V");
+		JValue* __args = stackalloc JValue [5];
+		__args [0] = new JValue (peripheralType);
+		__args [1] = new JValue (manufacturer);
+		__args [2] = new JValue (model);
+		__args [3] = new JValue (interfaceType);
+		__args [4] = new JValue (powerValue);
+		if (GetType () == ThresholdType)
+			JNIEnv.CallVoidMethod  (Handle, id_setPower_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_PeripheralTypes_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Manufacturers_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Models_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Interfaces_Z, __args);
+		else
+			JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPower", "(Lfr/ralsadex/sdk/powermgmt/PowerMgmt$PeripheralTypes;Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Manufacturers;Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Models;Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Interfaces;Z)V"), __args);
+	}
+
+}

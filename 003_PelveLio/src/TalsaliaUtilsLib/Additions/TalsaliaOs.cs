@@ -1,0 +1,5 @@
+namespace FR.Ralsadex.Sdk.Utils.Helpers
+{
+    public partial class TalsaliaOs
+    { }
+}
