@@ -35,7 +35,7 @@ namespace FR.Ralsadex.Sdk.Utils.UI
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='fr.ralsadex.sdk.utils.ui']/class[@name='MessageBox']/constructor[@name='MessageBox' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public MessageBox () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe MessageBox () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

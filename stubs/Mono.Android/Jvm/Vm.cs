@@ -124,7 +124,7 @@ namespace Jvm {
 					return c;
 				}
 				if (!classPath.TryGetValue (name, out var t))
-					return null;
+					return AcwClass (name);
 				c = new JClass (name) { Type = t, IsInterface = t.IsInterface };
 				classes [name] = c;
 				if (!t.IsInterface && t != typeof (JObject))
@@ -140,6 +140,23 @@ namespace Jvm {
 				c.LoadMembers ();
 				return c;
 			}
+		}
+
+		/// <summary>The Java class that a managed type names in its [Register] (an implementor, say).</summary>
+		static JClass AcwClass (string name)
+		{
+			foreach (var a in AppDomain.CurrentDomain.GetAssemblies ()) {
+				if (a.IsDynamic || !a.GetReferencedAssemblies ().Any (n => n.Name == "Mono.Android"))
+					continue;
+				Type[] types;
+				try { types = a.GetTypes (); } catch (ReflectionTypeLoadException e) { types = e.Types.Where (x => x != null).ToArray (); }
+				foreach (var t in types) {
+					var r = t.GetCustomAttribute<RegisterAttribute> (false);
+					if (r != null && !r.DoNotGenerateAcw && r.Name == name && t.IsClass)
+						return ClassForManaged (t);
+				}
+			}
+			return null;
 		}
 
 		public static JClass ClassOf (Type javaSideType)
@@ -177,6 +194,7 @@ namespace Jvm {
 					Super = FindClass (bound.GetCustomAttribute<RegisterAttribute> (false).Name), ManagedType = t,
 				};
 				managedClasses [t] = c;
+				classes [c.Name] = c;
 				for (var k = t; k != bound; k = k.BaseType)
 					foreach (var mi in k.GetMethods (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly)) {
 						if (mi.GetBaseDefinition () == mi)

@@ -410,7 +410,7 @@ namespace FR.Ralsadex.Sdk.Utils.Tasks
         }
     #pragma warning restore 1591
 
-        protected global::Android.OS.Handler Handler {
+        protected unsafe global::Android.OS.Handler Handler {
             [global::Android.Runtime.Register ("getHandler", "()Landroid/os/Handler;", "GetGetHandlerHandler")]
             get {
                 const string __id = "getHandler.()Landroid/os/Handler;";

@@ -80,6 +80,15 @@ namespace Android.Runtime {
 				return StartCreateInstance (type, jniCtorSignature, p);
 		}
 
+		public static IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, JValue* constructorParameters)
+			=> Jni.Guard (() => Vm.NewRef (Vm.NewObject (Vm.FindClass (jniClassName), jniCtorSignature, Jni.Read (jniCtorSignature, constructorParameters))));
+
+		public static IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, params JValue[] constructorParameters)
+		{
+			fixed (JValue* p = constructorParameters)
+				return StartCreateInstance (jniClassName, jniCtorSignature, p);
+		}
+
 		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature, JValue* constructorParameters) { }
 		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature, params JValue[] constructorParameters) { }
 		public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, JValue* constructorParameters) { }

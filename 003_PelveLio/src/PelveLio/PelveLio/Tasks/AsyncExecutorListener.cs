@@ -5,31 +5,6 @@ using System;
 
 namespace FR.Ralsadex.Sdk.Utils.Tasks
 {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='fr.ralsadex.sdk.utils.tasks']/interface[@name='AsyncExecutorListener']"
-	[Register ("fr/ralsadex/sdk/utils/tasks/AsyncExecutorListener", DoNotGenerateAcw=true)]
-	interface IAsyncExecutorListener {
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='fr.ralsadex.sdk.utils.tasks']/interface[@name='AsyncExecutorListener']/method[@name='afterTask' and count(parameter)=2 and parameter[1][@type='fr.ralsadex.sdk.utils.tasks.AsyncRunnable'] and parameter[2][@type='java.lang.Object']]"
-		[Register ("afterTask", "(Lfr/ralsadex/sdk/utils/tasks/AsyncRunnable;Ljava/lang/Object;)V", "GetAfterTask_Lfr_ralsadex_sdk_utils_tasks_AsyncRunnable_Ljava_lang_Object_Handler:FR.Ralsadex.Sdk.Utils.Tasks.IAsyncExecutorListenerInvoker, PelveLio")]
-		void AfterTask (global::Java.Lang.Object p0, global::Java.Lang.Object p1);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='fr.ralsadex.sdk.utils.tasks']/interface[@name='AsyncExecutorListener']/method[@name='beforeTask' and count(parameter)=1 and parameter[1][@type='fr.ralsadex.sdk.utils.tasks.AsyncRunnable']]"
-		[Register ("beforeTask", "(Lfr/ralsadex/sdk/utils/tasks/AsyncRunnable;)V", "GetBeforeTask_Lfr_ralsadex_sdk_utils_tasks_AsyncRunnable_Handler:FR.Ralsadex.Sdk.Utils.Tasks.IAsyncExecutorListenerInvoker, PelveLio")]
-		void BeforeTask (global::Java.Lang.Object p0);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='fr.ralsadex.sdk.utils.tasks']/interface[@name='AsyncExecutorListener']/method[@name='onCancelled' and count(parameter)=0"
-		[Register ("onCancelled", "()V", "GetOnCancelledHandler:FR.Ralsadex.Sdk.Utils.Tasks.IAsyncExecutorListenerInvoker, PelveLio")]
-		void OnCancelled ();
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='fr.ralsadex.sdk.utils.tasks']/interface[@name='AsyncExecutorListener']/method[@name='onDone' and count(parameter)=0"
-		[Register ("onDone", "()V", "GetOnDoneHandler:FR.Ralsadex.Sdk.Utils.Tasks.IAsyncExecutorListenerInvoker, PelveLio")]
-		void OnDone ();
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='fr.ralsadex.sdk.utils.tasks']/interface[@name='AsyncExecutorListener']/method[@name='onPaused' and count(parameter)=0"
-		[Register ("onPaused", "()V", "GetOnPausedHandler:FR.Ralsadex.Sdk.Utils.Tasks.IAsyncExecutorListenerInvoker, PelveLio")]
-		void OnPaused ();
-	}
-
 	[global::Android.Runtime.Register ("fr/ralsadex/sdk/utils/tasks/AsyncExecutorListener", DoNotGenerateAcw=true)]
 	internal class IAsyncExecutorListenerInvoker : global::Java.Lang.Object, IAsyncExecutorListener {
 		internal static readonly JniPeerMembers _members = new JniPeerMembers ("fr/ralsadex/sdk/utils/tasks/AsyncExecutorListener", typeof (IAsyncExecutorListenerInvoker));

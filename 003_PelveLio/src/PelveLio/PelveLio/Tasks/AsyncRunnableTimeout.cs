@@ -5,19 +5,6 @@ using System;
 
 namespace FR.Ralsadex.Sdk.Utils.Tasks
 {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='fr.ralsadex.sdk.utils.tasks']/class[@name='AsyncRunnable']/interface[@name='AsyncRunnable.ITimeout']"
-	[Register ("fr/ralsadex/sdk/utils/tasks/AsyncRunnable$ITimeout", DoNotGenerateAcw=true)]
-	interface IAsyncRunnableTimeout {
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='fr.ralsadex.sdk.utils.tasks']/class[@name='AsyncRunnable']/interface[@name='AsyncRunnable.ITimeout']/method[@name='getParam' and count(parameter)=0"
-		[Register ("getParam", "()Ljava/lang/Object;", "GetGetParamHandler:FR.Ralsadex.Sdk.Utils.Tasks.IAsyncRunnableTimeoutInvoker, PelveLio")]
-		global::Java.Lang.Object Param { get; }
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='fr.ralsadex.sdk.utils.tasks']/class[@name='AsyncRunnable']/interface[@name='AsyncRunnable.ITimeout']/method[@name='getResId' and count(parameter)=0"
-		[Register ("getResId", "()I", "GetGetResIdHandler:FR.Ralsadex.Sdk.Utils.Tasks.IAsyncRunnableTimeoutInvoker, PelveLio")]
-		int ResId { get; }
-	}
-
 	[global::Android.Runtime.Register ("fr/ralsadex/sdk/utils/tasks/AsyncRunnable$ITimeout", DoNotGenerateAcw=true)]
 	internal class IAsyncRunnableTimeoutInvoker : global::Java.Lang.Object, IAsyncRunnableTimeout {
 		internal static readonly JniPeerMembers _members = new JniPeerMembers ("fr/ralsadex/sdk/utils/tasks/AsyncRunnable$ITimeout", typeof (IAsyncRunnableTimeoutInvoker));

@@ -204,9 +204,20 @@ namespace FR.Ralsadex.Sdk.Utils.Net
 			}
 		}
 
-		protected override Java.Lang.Object DoInBackground (params Java.Lang.Object[] @params)
+		protected override unsafe Java.Lang.Object DoInBackground (params Java.Lang.Object[] @params)
 		{
-			return base.DoInBackground (@params);
+			IntPtr native_params = JNIEnv.NewArray (@params);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_params);
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("doInBackground.([Ljava/lang/Object;)Ljava/lang/Object;", this, __args);
+				return Java.Lang.Object.GetObject<Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				if (@params != null) {
+					JNIEnv.CopyArray (native_params, @params);
+					JNIEnv.DeleteLocalRef (native_params);
+				}
+			}
 		}
 
 		[Register ("fr/ralsadex/sdk/utils/net/FileDownloader$FileDownloaderListener", DoNotGenerateAcw = true)]
