@@ -3,7 +3,6 @@ using Android.App;
 using Android.Content;
 using Android.OS;
 using Android.Runtime;
-using TalsaliaUtils;
 using FR.Ralsadex.Sdk.Mapping;
 using FR.Ralsadex.Sdk.Utils.Service;
 using Java.IO;

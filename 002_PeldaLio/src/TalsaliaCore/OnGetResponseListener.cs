@@ -8,7 +8,7 @@ namespace FR.Ralsadex.Sdk.Keyremapper.Cone
     public interface IOnGetResponseListener : IJavaObject {
         
         // Metadata.xml XPath method reference: path="/api/package[@name='fr.ralsadex.sdk.keyremapper.cone']/interface[@name='OnGetResponseListener']/method[@name='onGetResponse' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-        [Register ("onGetResponse", "(Ljava/lang/String;)V", "GetOnGetResponse_Ljava_lang_String_Handler:FR.Ralsadex.Sdk.Keyremapper.Cone.IOnGetResponseListenerInvoker, TalsaliaCore, Version=1.0.0.0, Culture=neutral, PublicKeyToken=9e9b7b869dd31e75")]
+        [Register ("onGetResponse", "(Ljava/lang/String;)V", "GetOnGetResponse_Ljava_lang_String_Handler:FR.Ralsadex.Sdk.Keyremapper.Cone.IOnGetResponseListenerInvoker, PeldaLio")]
         void OnGetResponse (string p0);
         
     }

@@ -1,10 +1,8 @@
 using System;
 using Com.Ralsadex.Cpcutilities;
 using Com.Ralsadex.Cpcutilities.Model.Serial.Port;
-using Com.Ralsadex.Sdk.Utils.Core;
 using FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals;
-using Com.Ralsadex.Sdk.Utils.Power;
-using Kotlin.Properties;
+using FR.Ralsadex.Sdk.Power.Api.Peripheral;
 
 namespace FR.Ralsadex.Sdk.EveryWhereUtils
 {
@@ -42,7 +40,7 @@ namespace FR.Ralsadex.Sdk.EveryWhereUtils
         {
         }
 
-        public void Power(Peripheral peripheral, bool value)
+        public void Power(IPeripheral peripheral, bool value)
         {
             LazyEveryWhereUtils.Value.Power((IPeripheral)peripheral, value);
         }

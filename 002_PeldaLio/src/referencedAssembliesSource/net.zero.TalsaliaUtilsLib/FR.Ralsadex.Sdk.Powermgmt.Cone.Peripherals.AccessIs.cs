@@ -6,7 +6,7 @@ namespace FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals {
 	
 	// Metadata.xml XPath class reference: path="/api/package[@name='fr.ralsadex.sdk.powermgmt.cone.peripherals']/class[@name='AccessIs']"
 	[global::Android.Runtime.Register("fr/ralsadex/sdk/powermgmt/cone/peripherals/AccessIs", DoNotGenerateAcw=true)]
-	public sealed class AccessIs : global::FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals.PowerMgmtConeBase {
+	public sealed class AccessIs : global::FR.Ralsadex.Sdk.Powermgmt.Cone.PowerMgmtConeBase {
 		internal static new IntPtr java_class_handle;
 		
 		internal static IntPtr class_ref {

@@ -8,6 +8,13 @@ namespace Android.Runtime {
 		static JClass Class (IntPtr jclass) => (JClass) Vm.Deref (jclass);
 
 		public static IntPtr FindClass (string classname) => Jni.Guard (() => Vm.NewRef (Vm.FindClass (classname)));
+		public static IntPtr FindClass (string classname, ref IntPtr cachedJniClassHandle)
+		{
+			if (cachedJniClassHandle == IntPtr.Zero)
+				cachedJniClassHandle = FindClass (classname);
+			return cachedJniClassHandle;
+		}
+
 		public static IntPtr FindClass (Type type) => FindClass (type.GetCustomAttribute<RegisterAttribute> (false).Name);
 
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => Jni.Guard (() => Vm.MethodId (Class (kls), name, signature, false));

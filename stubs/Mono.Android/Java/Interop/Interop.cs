@@ -209,12 +209,12 @@ namespace Java.Interop {
 				registered.Add ((packages, lookups));
 		}
 
-		/// <summary>mappings holds pairs: a Java type name, then its managed type's name.</summary>
+		/// <summary>mappings holds "java/Type:Managed.Type" entries.</summary>
 		public static string LookupTypeMapping (string[] mappings, string javaType)
 		{
-			for (int i = 0; i + 1 < mappings.Length; i += 2)
-				if (mappings [i] == javaType)
-					return mappings [i + 1];
+			foreach (var m in mappings)
+				if (m.Length > javaType.Length && m [javaType.Length] == ':' && m.StartsWith (javaType, StringComparison.Ordinal))
+					return m.Substring (javaType.Length + 1);
 			return null;
 		}
 

@@ -9,7 +9,7 @@ using Android.Systems;
 namespace FR.Ralsadex.Sdk.Keyremapper {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='fr.ralsadex.sdk.keyremapper']/interface[@name='KeyMapper']"
 	[Register ("fr/ralsadex/sdk/keyremapper/KeyMapper", "", "FR.Ralsadex.Sdk.Keyremapper.IKeyMapperInvoker")]
-	public interface IKeyMapper : global::Java.Lang.IObject, global::Java.IO.ICloseable {
+	public interface IKeyMapper : global::Android.Runtime.IJavaObject, global::Java.IO.ICloseable {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='fr.ralsadex.sdk.keyremapper']/interface[@name='KeyMapper']/method[@name='getMapping' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("getMapping", "(I)Ljava/lang/String;", "GetGetMapping_IHandler:FR.Ralsadex.Sdk.Keyremapper.IKeyMapperInvoker, PeldaLio")]

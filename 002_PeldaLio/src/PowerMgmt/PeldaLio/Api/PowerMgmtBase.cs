@@ -13,7 +13,7 @@ namespace FR.Ralsadex.Sdk.Powermgmt.Api
 	///     <para> Class fr.ralsadex.sdk.powermgmt.api.PowerMgmtBase</para>
 	/// </remarks>
 	[global::Android.Runtime.Register ("fr/ralsadex/sdk/powermgmt/api/PowerMgmtBase", DoNotGenerateAcw=true)]
-	public abstract class PowerMgmtBase : global::Java.Lang.Object, global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmt {
+	public abstract class PowerMgmtBase : global::Java.Lang.Object, global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmt {
 		internal new static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {

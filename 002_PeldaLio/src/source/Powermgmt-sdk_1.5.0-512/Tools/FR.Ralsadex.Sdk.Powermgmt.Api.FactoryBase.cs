@@ -100,11 +100,11 @@ namespace FR.Ralsadex.Sdk.Powermgmt.Api {
 		static IntPtr id_build;
 		// Metadata.xml XPath method reference: path="/api/package[@name='fr.ralsadex.sdk.powermgmt.api']/class[@name='FactoryBase']/method[@name='build' and count(parameter)=0]"
 		[Register ("build", "()Lfr/ralsadex/sdk/powermgmt/PowerMgmt;", "")]
-		public unsafe global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmt Build ()
+		public unsafe global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmt Build ()
 		{
 			if (id_build == IntPtr.Zero)
 				id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lfr/ralsadex/sdk/powermgmt/PowerMgmt;");
-			return global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmt> (JNIEnv.CallObjectMethod (Handle, id_build), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmt> (JNIEnv.CallObjectMethod (Handle, id_build), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static IntPtr id_withHolder_Lfr_ralsadex_sdk_powermgmt_api_AttributeHolder_;

@@ -64,11 +64,11 @@ namespace FR.Ralsadex.Sdk.Powermgmt.Api {
 
 		IntPtr id_build;
 		// Metadata.xml XPath interface method reference: path="/api/package[@name='fr.ralsadex.sdk.powermgmt.api']/interface[@name='Factory']/method[@name='build' and count(parameter)=0]"
-		public global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmt Build ()
+		public global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmt Build ()
 		{
 			if (id_build == IntPtr.Zero)
 				id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lfr/ralsadex/sdk/powermgmt/PowerMgmt;");
-			return global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmt> (JNIEnv.CallObjectMethod  (Handle, id_build), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmt> (JNIEnv.CallObjectMethod  (Handle, id_build), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate cb_withHolder_Lfr_ralsadex_sdk_powermgmt_api_AttributeHolder_;

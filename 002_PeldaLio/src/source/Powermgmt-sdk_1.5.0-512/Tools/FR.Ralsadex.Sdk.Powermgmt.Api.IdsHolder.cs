@@ -9,11 +9,11 @@ namespace FR.Ralsadex.Sdk.Powermgmt.Api {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='fr.ralsadex.sdk.powermgmt.api']/class[@name='IdsHolder']/field[@name='interfaces']"
 		[Register ("interfaces")]
-		public global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtInterfaces Interfaces {
+		public global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtInterfaces Interfaces {
 			get {
 				if (interfaces_jfieldId == IntPtr.Zero)
 					interfaces_jfieldId = JNIEnv.GetFieldID (class_ref, "interfaces", "Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Interfaces;");
-				return global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtInterfaces> (JNIEnv.GetObjectField (Handle, interfaces_jfieldId), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtInterfaces> (JNIEnv.GetObjectField (Handle, interfaces_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (interfaces_jfieldId == IntPtr.Zero)
@@ -31,11 +31,11 @@ namespace FR.Ralsadex.Sdk.Powermgmt.Api {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='fr.ralsadex.sdk.powermgmt.api']/class[@name='IdsHolder']/field[@name='manufacturers']"
 		[Register ("manufacturers")]
-		public global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtManufacturers Manufacturers {
+		public global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtManufacturers Manufacturers {
 			get {
 				if (manufacturers_jfieldId == IntPtr.Zero)
 					manufacturers_jfieldId = JNIEnv.GetFieldID (class_ref, "manufacturers", "Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Manufacturers;");
-				return global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtManufacturers> (JNIEnv.GetObjectField (Handle, manufacturers_jfieldId), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtManufacturers> (JNIEnv.GetObjectField (Handle, manufacturers_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (manufacturers_jfieldId == IntPtr.Zero)
@@ -53,11 +53,11 @@ namespace FR.Ralsadex.Sdk.Powermgmt.Api {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='fr.ralsadex.sdk.powermgmt.api']/class[@name='IdsHolder']/field[@name='models']"
 		[Register ("models")]
-		public global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtModels Models {
+		public global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtModels Models {
 			get {
 				if (models_jfieldId == IntPtr.Zero)
 					models_jfieldId = JNIEnv.GetFieldID (class_ref, "models", "Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Models;");
-				return global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtModels> (JNIEnv.GetObjectField (Handle, models_jfieldId), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtModels> (JNIEnv.GetObjectField (Handle, models_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (models_jfieldId == IntPtr.Zero)
@@ -75,11 +75,11 @@ namespace FR.Ralsadex.Sdk.Powermgmt.Api {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='fr.ralsadex.sdk.powermgmt.api']/class[@name='IdsHolder']/field[@name='peripheralTypes']"
 		[Register ("peripheralTypes")]
-		public global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtPeripheralTypes PeripheralTypes {
+		public global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtPeripheralTypes PeripheralTypes {
 			get {
 				if (peripheralTypes_jfieldId == IntPtr.Zero)
 					peripheralTypes_jfieldId = JNIEnv.GetFieldID (class_ref, "peripheralTypes", "Lfr/ralsadex/sdk/powermgmt/PowerMgmt$PeripheralTypes;");
-				return global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtPeripheralTypes> (JNIEnv.GetObjectField (Handle, peripheralTypes_jfieldId), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtPeripheralTypes> (JNIEnv.GetObjectField (Handle, peripheralTypes_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (peripheralTypes_jfieldId == IntPtr.Zero)
@@ -113,7 +113,7 @@ namespace FR.Ralsadex.Sdk.Powermgmt.Api {
 		static IntPtr id_ctor_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Manufacturers_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_PeripheralTypes_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Models_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Interfaces_;
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='fr.ralsadex.sdk.powermgmt.api']/class[@name='IdsHolder']/constructor[@name='IdsHolder' and count(parameter)=4 and parameter[1][@type='fr.ralsadex.sdk.powermgmt.PowerMgmt.Manufacturers'] and parameter[2][@type='fr.ralsadex.sdk.powermgmt.PowerMgmt.PeripheralTypes'] and parameter[3][@type='fr.ralsadex.sdk.powermgmt.PowerMgmt.Models'] and parameter[4][@type='fr.ralsadex.sdk.powermgmt.PowerMgmt.Interfaces']]"
 		[Register (".ctor", "(Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Manufacturers;Lfr/ralsadex/sdk/powermgmt/PowerMgmt$PeripheralTypes;Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Models;Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Interfaces;)V", "")]
-		public unsafe IdsHolder (global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtManufacturers manufacturers, global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtPeripheralTypes peripheralTypes, global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtModels models, global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtInterfaces interfaces) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe IdsHolder (global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtManufacturers manufacturers, global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtPeripheralTypes peripheralTypes, global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtModels models, global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtInterfaces interfaces) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

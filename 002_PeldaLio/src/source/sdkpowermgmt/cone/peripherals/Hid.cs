@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals {
 	// Metadata.xml XPath class reference: path="/api/package[@name='fr.ralsadex.sdk.powermgmt.cone.peripherals']/class[@name='Hid']"
 	[global::Android.Runtime.Register ("fr/ralsadex/sdk/powermgmt/cone/peripherals/Hid", DoNotGenerateAcw=true)]
-	public class Hid : global::FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals.PowerMgmtConeBase {
+	public class Hid : global::FR.Ralsadex.Sdk.Powermgmt.Cone.PowerMgmtConeBase {
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {

@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals;
 
 [global::Android.Runtime.Register ("fr/ralsadex/sdk/powermgmt/cone/peripherals/Elyctis", DoNotGenerateAcw=true)]
-public class Elyctis : global::FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals.PowerMgmtConeBase {
+public class Elyctis : global::FR.Ralsadex.Sdk.Powermgmt.Cone.PowerMgmtConeBase {
 	internal new static nint java_class_handle;
 
 	internal static nint class_ref {
@@ -61,10 +61,10 @@ public class Elyctis : global::FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals.PowerM
 	static bool n_GetPower_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_PeripheralTypes_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Manufacturers_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Models_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Interfaces_ (IntPtr jnienv, IntPtr native__this, IntPtr native_peripheralType, IntPtr native_manufacturer, IntPtr native_model, IntPtr native_interfaceType)
 	{
 		global::FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals.Elyctis __this = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals.Elyctis> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtPeripheralTypes? peripheralType = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtPeripheralTypes> (native_peripheralType, JniHandleOwnership.DoNotTransfer)!;
-		global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtManufacturers? manufacturer = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtManufacturers> (native_manufacturer, JniHandleOwnership.DoNotTransfer)!;
-		global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtModels? model = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtModels> (native_model, JniHandleOwnership.DoNotTransfer)!;
-		global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtInterfaces? interfaceType = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtInterfaces> (native_interfaceType, JniHandleOwnership.DoNotTransfer)!;
+		global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtPeripheralTypes? peripheralType = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtPeripheralTypes> (native_peripheralType, JniHandleOwnership.DoNotTransfer)!;
+		global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtManufacturers? manufacturer = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtManufacturers> (native_manufacturer, JniHandleOwnership.DoNotTransfer)!;
+		global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtModels? model = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtModels> (native_model, JniHandleOwnership.DoNotTransfer)!;
+		global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtInterfaces? interfaceType = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtInterfaces> (native_interfaceType, JniHandleOwnership.DoNotTransfer)!;
 		bool __ret = __this.GetPower (peripheralType, manufacturer, model, interfaceType);
 		return __ret;
 	}
@@ -73,7 +73,7 @@ public class Elyctis : global::FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals.PowerM
 	static IntPtr id_getPower_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_PeripheralTypes_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Manufacturers_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Models_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Interfaces_;
 	// Metadata.xml XPath method reference: path="/api/package[@name='fr.ralsadex.sdk.powermgmt.cone.peripherals']/class[@name='Elyctis']/method[@name='getPower' and count(parameter)=4 and parameter[1][@type='fr.ralsadex.sdk.powermgmt.PowerMgmt.PeripheralTypes'] and parameter[2][@type='fr.ralsadex.sdk.powermgmt.PowerMgmt.Manufacturers'] and parameter[3][@type='fr.ralsadex.sdk.powermgmt.PowerMgmt.Models'] and parameter[4][@type='fr.ralsadex.sdk.powermgmt.PowerMgmt.Interfaces']]"
 	[global::Android.Runtime.Register ("getPower", "(Lfr/ralsadex/sdk/powermgmt/PowerMgmt$PeripheralTypes;Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Manufacturers;Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Models;Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Interfaces;)Z", "GetGetPower_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_PeripheralTypes_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Manufacturers_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Models_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Interfaces_Handler")]
-	public override unsafe bool GetPower (global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtPeripheralTypes peripheralType, global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtManufacturers manufacturer, global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtModels model, global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtInterfaces interfaceType)
+	public override unsafe bool GetPower (global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtPeripheralTypes peripheralType, global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtManufacturers manufacturer, global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtModels model, global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtInterfaces interfaceType)
 	{
 		if (id_getPower_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_PeripheralTypes_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Manufacturers_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Models_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Interfaces_ == IntPtr.Zero)
 			id_getPower_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_PeripheralTypes_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Manufacturers_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Models_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Interfaces_ = JNIEnv.GetMethodID (class_ref, "getPower", "(Lfr/ralsadex/sdk/powermgmt/PowerMgmt$PeripheralTypes;Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Manufacturers;Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Models;Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Interfaces;)Z");
@@ -102,10 +102,10 @@ public class Elyctis : global::FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals.PowerM
 	static void n_SetPower_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_PeripheralTypes_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Manufacturers_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Models_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Interfaces_Z (IntPtr jnienv, IntPtr native__this, IntPtr native_peripheralType, IntPtr native_manufacturer, IntPtr native_model, IntPtr native_interfaceType, bool powerValue)
 	{
 		global::FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals.Elyctis __this = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals.Elyctis> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtPeripheralTypes? peripheralType = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtPeripheralTypes> (native_peripheralType, JniHandleOwnership.DoNotTransfer)!;
-		global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtManufacturers? manufacturer = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtManufacturers> (native_manufacturer, JniHandleOwnership.DoNotTransfer)!;
-		global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtModels? model = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtModels> (native_model, JniHandleOwnership.DoNotTransfer)!;
-		global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtInterfaces? interfaceType = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtInterfaces> (native_interfaceType, JniHandleOwnership.DoNotTransfer)!;
+		global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtPeripheralTypes? peripheralType = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtPeripheralTypes> (native_peripheralType, JniHandleOwnership.DoNotTransfer)!;
+		global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtManufacturers? manufacturer = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtManufacturers> (native_manufacturer, JniHandleOwnership.DoNotTransfer)!;
+		global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtModels? model = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtModels> (native_model, JniHandleOwnership.DoNotTransfer)!;
+		global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtInterfaces? interfaceType = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtInterfaces> (native_interfaceType, JniHandleOwnership.DoNotTransfer)!;
 		__this.SetPower (peripheralType, manufacturer, model, interfaceType, powerValue);
 	}
 #pragma warning restore CA1416, CA1422, CS3002, CS3003, CS8500
@@ -113,7 +113,7 @@ public class Elyctis : global::FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals.PowerM
 	static IntPtr id_setPower_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_PeripheralTypes_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Manufacturers_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Models_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Interfaces_Z;
 	// Metadata.xml XPath method reference: path="/api/package[@name='fr.ralsadex.sdk.powermgmt.cone.peripherals']/class[@name='Elyctis']/method[@name='setPower' and count(parameter)=5 and parameter[1][@type='fr.ralsadex.sdk.powermgmt.PowerMgmt.PeripheralTypes'] and parameter[2][@type='fr.ralsadex.sdk.powermgmt.PowerMgmt.Manufacturers'] and parameter[3][@type='fr.ralsadex.sdk.powermgmt.PowerMgmt.Models'] and parameter[4][@type='fr.ralsadex.sdk.powermgmt.PowerMgmt.Interfaces'] and parameter[5][@type='boolean']]"
 	[global::Android.Runtime.Register ("setPower", "(Lfr/ralsadex/sdk/powermgmt/PowerMgmt$PeripheralTypes;Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Manufacturers;Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Models;Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Interfaces;Z)V", "GetSetPower_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_PeripheralTypes_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Manufacturers_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Models_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Interfaces_ZHandler")]
-	public override unsafe void SetPower (global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtPeripheralTypes peripheralType, global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtManufacturers manufacturer, global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtModels model, global::FR.Ralsadex.Sdk.Powermgmt.Api.IPowerMgmtInterfaces interfaceType, bool powerValue)
+	public override unsafe void SetPower (global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtPeripheralTypes peripheralType, global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtManufacturers manufacturer, global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtModels model, global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtInterfaces interfaceType, bool powerValue)
 	{
 		if (id_setPower_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_PeripheralTypes_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Manufacturers_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Models_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Interfaces_Z == IntPtr.Zero)
 			id_setPower_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_PeripheralTypes_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Manufacturers_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Models_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Interfaces_Z = JNIEnv.GetMethodID (class_ref, "setPower", "(Lfr/ralsadex/sdk/powermgmt/PowerMgmt$PeripheralTypes;Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Manufacturers;Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Models;Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Interfaces;Z)V");

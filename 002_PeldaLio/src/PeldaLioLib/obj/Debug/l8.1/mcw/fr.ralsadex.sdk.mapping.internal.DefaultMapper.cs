@@ -8,7 +8,7 @@ using Android.Content;
 
 namespace FR.Ralsadex.Sdk.Mapping.Internal {
 	[global::Android.Runtime.Register ("fr/ralsadex/sdk/mapping/internal/DefaultMapper", DoNotGenerateAcw=true)]
-	public class DefaultMapper : global::Java.Lang.Object, global::FR.Ralsadex.Sdk.Mapping.Internal.IMapper, global::Java.IO.ICloseable {
+	public class DefaultMapper : global::Java.Lang.Object, global::FR.Ralsadex.Sdk.Mapping.IMapper, global::Java.IO.ICloseable {
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
@@ -117,7 +117,7 @@ namespace FR.Ralsadex.Sdk.Mapping.Internal {
 		static IntPtr n_GetIntentMapping_Lfr_ralsadex_sdk_mapping_Mapper_ProgKey_ (IntPtr jnienv, IntPtr native__this, IntPtr native_key)
 		{
 			global::FR.Ralsadex.Sdk.Mapping.Internal.DefaultMapper __this = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Mapping.Internal.DefaultMapper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::FR.Ralsadex.Sdk.Mapping.Internal.MapperProgKey key = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Mapping.Internal.MapperProgKey> (native_key, JniHandleOwnership.DoNotTransfer);
+			global::FR.Ralsadex.Sdk.Mapping.MapperProgKey key = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Mapping.MapperProgKey> (native_key, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.GetIntentMapping (key));
 		}
 
@@ -129,7 +129,7 @@ namespace FR.Ralsadex.Sdk.Mapping.Internal {
 		}
 
 		[Register ("getIntentMapping", "(Lfr/ralsadex/sdk/mapping/Mapper$ProgKey;)Landroid/content/Intent;", "GetGetIntentMapping_Lfr_ralsadex_sdk_mapping_Mapper_ProgKey_Handler")]
-		public virtual unsafe global::Android.Content.Intent GetIntentMapping (global::FR.Ralsadex.Sdk.Mapping.Internal.MapperProgKey key)
+		public virtual unsafe global::Android.Content.Intent GetIntentMapping (global::FR.Ralsadex.Sdk.Mapping.MapperProgKey key)
 		{
 			if (id_getIntentMapping_Lfr_ralsadex_sdk_mapping_Mapper_ProgKey_ == IntPtr.Zero)
 				id_getIntentMapping_Lfr_ralsadex_sdk_mapping_Mapper_ProgKey_ = JNIEnv.GetMethodID (class_ref, "getIntentMapping", "(Lfr/ralsadex/sdk/mapping/Mapper$ProgKey;)Landroid/content/Intent;");
@@ -151,7 +151,7 @@ namespace FR.Ralsadex.Sdk.Mapping.Internal {
 		static int n_GetKeyMapping_Lfr_ralsadex_sdk_mapping_Mapper_ProgKey_ (IntPtr jnienv, IntPtr native__this, IntPtr native_key)
 		{
 			global::FR.Ralsadex.Sdk.Mapping.Internal.DefaultMapper __this = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Mapping.Internal.DefaultMapper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::FR.Ralsadex.Sdk.Mapping.Internal.MapperProgKey key = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Mapping.Internal.MapperProgKey> (native_key, JniHandleOwnership.DoNotTransfer);
+			global::FR.Ralsadex.Sdk.Mapping.MapperProgKey key = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Mapping.MapperProgKey> (native_key, JniHandleOwnership.DoNotTransfer);
 			return __this.GetKeyMapping (key);
 		}
 
@@ -163,7 +163,7 @@ namespace FR.Ralsadex.Sdk.Mapping.Internal {
 		}
 
 		[Register ("getKeyMapping", "(Lfr/ralsadex/sdk/mapping/Mapper$ProgKey;)I", "GetGetKeyMapping_Lfr_ralsadex_sdk_mapping_Mapper_ProgKey_Handler")]
-		public virtual unsafe int GetKeyMapping (global::FR.Ralsadex.Sdk.Mapping.Internal.MapperProgKey key)
+		public virtual unsafe int GetKeyMapping (global::FR.Ralsadex.Sdk.Mapping.MapperProgKey key)
 		{
 			if (id_getKeyMapping_Lfr_ralsadex_sdk_mapping_Mapper_ProgKey_ == IntPtr.Zero)
 				id_getKeyMapping_Lfr_ralsadex_sdk_mapping_Mapper_ProgKey_ = JNIEnv.GetMethodID (class_ref, "getKeyMapping", "(Lfr/ralsadex/sdk/mapping/Mapper$ProgKey;)I");
@@ -185,7 +185,7 @@ namespace FR.Ralsadex.Sdk.Mapping.Internal {
 		static IntPtr n_GetMappingType_Lfr_ralsadex_sdk_mapping_Mapper_ProgKey_ (IntPtr jnienv, IntPtr native__this, IntPtr native_key)
 		{
 			global::FR.Ralsadex.Sdk.Mapping.Internal.DefaultMapper __this = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Mapping.Internal.DefaultMapper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::FR.Ralsadex.Sdk.Mapping.Internal.MapperProgKey key = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Mapping.Internal.MapperProgKey> (native_key, JniHandleOwnership.DoNotTransfer);
+			global::FR.Ralsadex.Sdk.Mapping.MapperProgKey key = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Mapping.MapperProgKey> (native_key, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.GetMappingType (key));
 		}
 
@@ -197,17 +197,17 @@ namespace FR.Ralsadex.Sdk.Mapping.Internal {
 		}
 
 		[Register ("getMappingType", "(Lfr/ralsadex/sdk/mapping/Mapper$ProgKey;)Lfr/ralsadex/sdk/mapping/Mapper$MappingType;", "GetGetMappingType_Lfr_ralsadex_sdk_mapping_Mapper_ProgKey_Handler")]
-		public virtual unsafe global::FR.Ralsadex.Sdk.Mapping.Internal.MapperMappingType GetMappingType (global::FR.Ralsadex.Sdk.Mapping.Internal.MapperProgKey key)
+		public virtual unsafe global::FR.Ralsadex.Sdk.Mapping.MapperMappingType GetMappingType (global::FR.Ralsadex.Sdk.Mapping.MapperProgKey key)
 		{
 			if (id_getMappingType_Lfr_ralsadex_sdk_mapping_Mapper_ProgKey_ == IntPtr.Zero)
 				id_getMappingType_Lfr_ralsadex_sdk_mapping_Mapper_ProgKey_ = JNIEnv.GetMethodID (class_ref, "getMappingType", "(Lfr/ralsadex/sdk/mapping/Mapper$ProgKey;)Lfr/ralsadex/sdk/mapping/Mapper$MappingType;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (key);
-			global::FR.Ralsadex.Sdk.Mapping.Internal.MapperMappingType __ret;
+			global::FR.Ralsadex.Sdk.Mapping.MapperMappingType __ret;
 			if (GetType () == ThresholdType)
-				__ret =  global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Mapping.Internal.MapperMappingType> (JNIEnv.CallObjectMethod  (Handle, id_getMappingType_Lfr_ralsadex_sdk_mapping_Mapper_ProgKey_, __args), JniHandleOwnership.TransferLocalRef);
+				__ret =  global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Mapping.MapperMappingType> (JNIEnv.CallObjectMethod  (Handle, id_getMappingType_Lfr_ralsadex_sdk_mapping_Mapper_ProgKey_, __args), JniHandleOwnership.TransferLocalRef);
 			else
-				__ret =  global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Mapping.Internal.MapperMappingType> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMappingType", "(Lfr/ralsadex/sdk/mapping/Mapper$ProgKey;)Lfr/ralsadex/sdk/mapping/Mapper$MappingType;"), __args), JniHandleOwnership.TransferLocalRef);
+				__ret =  global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Mapping.MapperMappingType> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMappingType", "(Lfr/ralsadex/sdk/mapping/Mapper$ProgKey;)Lfr/ralsadex/sdk/mapping/Mapper$MappingType;"), __args), JniHandleOwnership.TransferLocalRef);
 			return __ret;
 		}
 
@@ -219,7 +219,7 @@ namespace FR.Ralsadex.Sdk.Mapping.Internal {
 		static IntPtr n_GetShortcutMapping_Lfr_ralsadex_sdk_mapping_Mapper_ProgKey_ (IntPtr jnienv, IntPtr native__this, IntPtr native_key)
 		{
 			global::FR.Ralsadex.Sdk.Mapping.Internal.DefaultMapper __this = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Mapping.Internal.DefaultMapper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::FR.Ralsadex.Sdk.Mapping.Internal.MapperProgKey key = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Mapping.Internal.MapperProgKey> (native_key, JniHandleOwnership.DoNotTransfer);
+			global::FR.Ralsadex.Sdk.Mapping.MapperProgKey key = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Mapping.MapperProgKey> (native_key, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.NewString (__this.GetShortcutMapping (key));
 		}
 
@@ -231,7 +231,7 @@ namespace FR.Ralsadex.Sdk.Mapping.Internal {
 		}
 
 		[Register ("getShortcutMapping", "(Lfr/ralsadex/sdk/mapping/Mapper$ProgKey;)Ljava/lang/String;", "GetGetShortcutMapping_Lfr_ralsadex_sdk_mapping_Mapper_ProgKey_Handler")]
-		public virtual unsafe string GetShortcutMapping (global::FR.Ralsadex.Sdk.Mapping.Internal.MapperProgKey key)
+		public virtual unsafe string GetShortcutMapping (global::FR.Ralsadex.Sdk.Mapping.MapperProgKey key)
 		{
 			if (id_getShortcutMapping_Lfr_ralsadex_sdk_mapping_Mapper_ProgKey_ == IntPtr.Zero)
 				id_getShortcutMapping_Lfr_ralsadex_sdk_mapping_Mapper_ProgKey_ = JNIEnv.GetMethodID (class_ref, "getShortcutMapping", "(Lfr/ralsadex/sdk/mapping/Mapper$ProgKey;)Ljava/lang/String;");
@@ -253,7 +253,7 @@ namespace FR.Ralsadex.Sdk.Mapping.Internal {
 		static void n_MapIntent_Lfr_ralsadex_sdk_mapping_Mapper_ProgKey_Landroid_content_Intent_ (IntPtr jnienv, IntPtr native__this, IntPtr native_key, IntPtr native_shortcutIntent)
 		{
 			global::FR.Ralsadex.Sdk.Mapping.Internal.DefaultMapper __this = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Mapping.Internal.DefaultMapper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::FR.Ralsadex.Sdk.Mapping.Internal.MapperProgKey key = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Mapping.Internal.MapperProgKey> (native_key, JniHandleOwnership.DoNotTransfer);
+			global::FR.Ralsadex.Sdk.Mapping.MapperProgKey key = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Mapping.MapperProgKey> (native_key, JniHandleOwnership.DoNotTransfer);
 			global::Android.Content.Intent shortcutIntent = global::Java.Lang.Object.GetObject<global::Android.Content.Intent> (native_shortcutIntent, JniHandleOwnership.DoNotTransfer);
 			__this.MapIntent (key, shortcutIntent);
 		}
@@ -266,7 +266,7 @@ namespace FR.Ralsadex.Sdk.Mapping.Internal {
 		}
 
 		[Register ("mapIntent", "(Lfr/ralsadex/sdk/mapping/Mapper$ProgKey;Landroid/content/Intent;)V", "GetMapIntent_Lfr_ralsadex_sdk_mapping_Mapper_ProgKey_Landroid_content_Intent_Handler")]
-		public virtual unsafe void MapIntent (global::FR.Ralsadex.Sdk.Mapping.Internal.MapperProgKey key, global::Android.Content.Intent shortcutIntent)
+		public virtual unsafe void MapIntent (global::FR.Ralsadex.Sdk.Mapping.MapperProgKey key, global::Android.Content.Intent shortcutIntent)
 		{
 			if (id_mapIntent_Lfr_ralsadex_sdk_mapping_Mapper_ProgKey_Landroid_content_Intent_ == IntPtr.Zero)
 				id_mapIntent_Lfr_ralsadex_sdk_mapping_Mapper_ProgKey_Landroid_content_Intent_ = JNIEnv.GetMethodID (class_ref, "mapIntent", "(Lfr/ralsadex/sdk/mapping/Mapper$ProgKey;Landroid/content/Intent;)V");
@@ -287,7 +287,7 @@ namespace FR.Ralsadex.Sdk.Mapping.Internal {
 		static void n_MapKey_Lfr_ralsadex_sdk_mapping_Mapper_ProgKey_I (IntPtr jnienv, IntPtr native__this, IntPtr native_key, int keyEvent)
 		{
 			global::FR.Ralsadex.Sdk.Mapping.Internal.DefaultMapper __this = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Mapping.Internal.DefaultMapper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::FR.Ralsadex.Sdk.Mapping.Internal.MapperProgKey key = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Mapping.Internal.MapperProgKey> (native_key, JniHandleOwnership.DoNotTransfer);
+			global::FR.Ralsadex.Sdk.Mapping.MapperProgKey key = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Mapping.MapperProgKey> (native_key, JniHandleOwnership.DoNotTransfer);
 			__this.MapKey (key, keyEvent);
 		}
 
@@ -299,7 +299,7 @@ namespace FR.Ralsadex.Sdk.Mapping.Internal {
 		}
 
 		[Register ("mapKey", "(Lfr/ralsadex/sdk/mapping/Mapper$ProgKey;I)V", "GetMapKey_Lfr_ralsadex_sdk_mapping_Mapper_ProgKey_IHandler")]
-		public virtual unsafe void MapKey (global::FR.Ralsadex.Sdk.Mapping.Internal.MapperProgKey key, int keyEvent)
+		public virtual unsafe void MapKey (global::FR.Ralsadex.Sdk.Mapping.MapperProgKey key, int keyEvent)
 		{
 			if (id_mapKey_Lfr_ralsadex_sdk_mapping_Mapper_ProgKey_I == IntPtr.Zero)
 				id_mapKey_Lfr_ralsadex_sdk_mapping_Mapper_ProgKey_I = JNIEnv.GetMethodID (class_ref, "mapKey", "(Lfr/ralsadex/sdk/mapping/Mapper$ProgKey;I)V");
@@ -320,7 +320,7 @@ namespace FR.Ralsadex.Sdk.Mapping.Internal {
 		static void n_MapShortcut_Lfr_ralsadex_sdk_mapping_Mapper_ProgKey_Landroid_content_Context_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_key, IntPtr native_context, IntPtr native_appId)
 		{
 			global::FR.Ralsadex.Sdk.Mapping.Internal.DefaultMapper __this = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Mapping.Internal.DefaultMapper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::FR.Ralsadex.Sdk.Mapping.Internal.MapperProgKey key = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Mapping.Internal.MapperProgKey> (native_key, JniHandleOwnership.DoNotTransfer);
+			global::FR.Ralsadex.Sdk.Mapping.MapperProgKey key = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Mapping.MapperProgKey> (native_key, JniHandleOwnership.DoNotTransfer);
 			global::Android.Content.Context context = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_context, JniHandleOwnership.DoNotTransfer);
 			string appId = JNIEnv.GetString (native_appId, JniHandleOwnership.DoNotTransfer);
 			__this.MapShortcut (key, context, appId);
@@ -334,7 +334,7 @@ namespace FR.Ralsadex.Sdk.Mapping.Internal {
 		}
 
 		[Register ("mapShortcut", "(Lfr/ralsadex/sdk/mapping/Mapper$ProgKey;Landroid/content/Context;Ljava/lang/String;)V", "GetMapShortcut_Lfr_ralsadex_sdk_mapping_Mapper_ProgKey_Landroid_content_Context_Ljava_lang_String_Handler")]
-		public virtual unsafe void MapShortcut (global::FR.Ralsadex.Sdk.Mapping.Internal.MapperProgKey key, global::Android.Content.Context context, string appId)
+		public virtual unsafe void MapShortcut (global::FR.Ralsadex.Sdk.Mapping.MapperProgKey key, global::Android.Content.Context context, string appId)
 		{
 			if (id_mapShortcut_Lfr_ralsadex_sdk_mapping_Mapper_ProgKey_Landroid_content_Context_Ljava_lang_String_ == IntPtr.Zero)
 				id_mapShortcut_Lfr_ralsadex_sdk_mapping_Mapper_ProgKey_Landroid_content_Context_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "mapShortcut", "(Lfr/ralsadex/sdk/mapping/Mapper$ProgKey;Landroid/content/Context;Ljava/lang/String;)V");
@@ -361,7 +361,7 @@ namespace FR.Ralsadex.Sdk.Mapping.Internal {
 		static void n_Remove_Lfr_ralsadex_sdk_mapping_Mapper_ProgKey_ (IntPtr jnienv, IntPtr native__this, IntPtr native_key)
 		{
 			global::FR.Ralsadex.Sdk.Mapping.Internal.DefaultMapper __this = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Mapping.Internal.DefaultMapper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::FR.Ralsadex.Sdk.Mapping.Internal.MapperProgKey key = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Mapping.Internal.MapperProgKey> (native_key, JniHandleOwnership.DoNotTransfer);
+			global::FR.Ralsadex.Sdk.Mapping.MapperProgKey key = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Mapping.MapperProgKey> (native_key, JniHandleOwnership.DoNotTransfer);
 			__this.Remove (key);
 		}
 
@@ -373,7 +373,7 @@ namespace FR.Ralsadex.Sdk.Mapping.Internal {
 		}
 
 		[Register ("remove", "(Lfr/ralsadex/sdk/mapping/Mapper$ProgKey;)V", "GetRemove_Lfr_ralsadex_sdk_mapping_Mapper_ProgKey_Handler")]
-		public virtual unsafe void Remove (global::FR.Ralsadex.Sdk.Mapping.Internal.MapperProgKey key)
+		public virtual unsafe void Remove (global::FR.Ralsadex.Sdk.Mapping.MapperProgKey key)
 		{
 			if (id_remove_Lfr_ralsadex_sdk_mapping_Mapper_ProgKey_ == IntPtr.Zero)
 				id_remove_Lfr_ralsadex_sdk_mapping_Mapper_ProgKey_ = JNIEnv.GetMethodID (class_ref, "remove", "(Lfr/ralsadex/sdk/mapping/Mapper$ProgKey;)V");

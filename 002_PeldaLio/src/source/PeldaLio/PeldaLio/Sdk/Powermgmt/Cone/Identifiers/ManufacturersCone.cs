@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace FR.Ralsadex.Sdk.Powermgmt.Cone.Identifiers
 {
 	[global::Android.Runtime.Register ("fr/ralsadex/sdk/powermgmt/cone/identifiers/ManufacturersCone", DoNotGenerateAcw=true)]
-	public sealed class ManufacturersCone : global::Java.Lang.Enum, global::FR.Ralsadex.Sdk.Powermgmt.Cone.Identifiers.IPowerMgmtManufacturers
+	public sealed class ManufacturersCone : global::Java.Lang.Enum, global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtManufacturers
 	{
 		static IntPtr AccessIs_jfieldId;
 

@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace FR.Ralsadex.Sdk.Powermgmt.Cone.Identifiers
 {
 	[global::Android.Runtime.Register ("fr/ralsadex/sdk/powermgmt/cone/identifiers/ModelsCone", DoNotGenerateAcw=true)]
-	public sealed class ModelsCone : global::Java.Lang.Enum, global::FR.Ralsadex.Sdk.Powermgmt.Cone.Identifiers.IPowerMgmtModels
+	public sealed class ModelsCone : global::Java.Lang.Enum, global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtModels
 	{
 		static IntPtr Abr200_jfieldId;
 

@@ -5,7 +5,7 @@ namespace FR.Ralsadex.Sdk.Powermgmt.Idplatform.Identifiers
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='fr.ralsadex.sdk.powermgmt.idplatform.identifiers']/class[@name='InterfacesIdPlatform']"
 	[global::Android.Runtime.Register ("fr/ralsadex/sdk/powermgmt/idplatform/identifiers/InterfacesIdPlatform", DoNotGenerateAcw=true)]
-	public sealed partial class InterfacesIdPlatform : global::Java.Lang.Enum, global::FR.Ralsadex.Sdk.Powermgmt.Idplatform.Identifiers.IPowerMgmtInterfaces
+	public sealed partial class InterfacesIdPlatform : global::Java.Lang.Enum, global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtInterfaces
 	{
 
 		static IntPtr None_jfieldId;

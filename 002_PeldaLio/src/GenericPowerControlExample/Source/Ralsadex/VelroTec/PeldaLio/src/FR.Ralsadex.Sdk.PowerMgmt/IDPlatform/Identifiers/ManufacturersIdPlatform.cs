@@ -5,7 +5,7 @@ namespace FR.Ralsadex.Sdk.Powermgmt.Idplatform.Identifiers
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='fr.ralsadex.sdk.powermgmt.idplatform.identifiers']/class[@name='ManufacturersIdPlatform']"
 	[global::Android.Runtime.Register ("fr/ralsadex/sdk/powermgmt/idplatform/identifiers/ManufacturersIdPlatform", DoNotGenerateAcw=true)]
-	public sealed partial class ManufacturersIdPlatform : global::Java.Lang.Enum, global::FR.Ralsadex.Sdk.Powermgmt.Idplatform.Identifiers.IPowerMgmtManufacturers
+	public sealed partial class ManufacturersIdPlatform : global::Java.Lang.Enum, global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtManufacturers
 	{
 
 		static IntPtr BuiltIn_jfieldId;

@@ -5,16 +5,16 @@ namespace Com.Prinelio.Keyremap {
 	[global::Android.Runtime.Register ("com/prinelio/keyremap/IRemapAPI", "", "Com.Prinelio.Keyremap.IRemapAPIInvoker")]
 	public interface IRemapAPI : global::Android.OS.IInterface {
 
-		[global::Android.Runtime.Register ("clear", "(I)V", "GetClear_IHandler:Com.Prinelio.Keyremap.IRemapAPIInvoker, TalsaliaCore")]
+		[global::Android.Runtime.Register ("clear", "(I)V", "GetClear_IHandler:Com.Prinelio.Keyremap.IRemapAPIInvoker, PeldaLio")]
 		void Clear (int p0);
 
-		[global::Android.Runtime.Register ("clearAll", "()V", "GetClearAllHandler:Com.Prinelio.Keyremap.IRemapAPIInvoker, TalsaliaCore")]
+		[global::Android.Runtime.Register ("clearAll", "()V", "GetClearAllHandler:Com.Prinelio.Keyremap.IRemapAPIInvoker, PeldaLio")]
 		void ClearAll ();
 
-		[global::Android.Runtime.Register ("setKey", "(ILjava/lang/String;)V", "GetSetKey_ILjava_lang_String_Handler:Com.Prinelio.Keyremap.IRemapAPIInvoker, TalsaliaCore")]
+		[global::Android.Runtime.Register ("setKey", "(ILjava/lang/String;)V", "GetSetKey_ILjava_lang_String_Handler:Com.Prinelio.Keyremap.IRemapAPIInvoker, PeldaLio")]
 		void SetKey (int p0, string p1);
 
-		[global::Android.Runtime.Register ("setShortcut", "(ILjava/lang/String;)V", "GetSetShortcut_ILjava_lang_String_Handler:Com.Prinelio.Keyremap.IRemapAPIInvoker, TalsaliaCore")]
+		[global::Android.Runtime.Register ("setShortcut", "(ILjava/lang/String;)V", "GetSetShortcut_ILjava_lang_String_Handler:Com.Prinelio.Keyremap.IRemapAPIInvoker, PeldaLio")]
 		void SetShortcut (int p0, string p1);
 
 	}

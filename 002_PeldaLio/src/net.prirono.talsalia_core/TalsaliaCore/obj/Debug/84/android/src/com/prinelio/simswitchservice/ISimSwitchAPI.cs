@@ -5,8 +5,8 @@ namespace Com.Prinelio.Simswitchservice {
 	public interface ISimSwitchAPI : global::Android.OS.IInterface {
 
 		int ActiveSim {
-			[global::Android.Runtime.Register ("getActiveSim", "()I", "GetGetActiveSimHandler:Com.Prinelio.Simswitchservice.ISimSwitchAPIInvoker, TalsaliaCore")] get;
-			[global::Android.Runtime.Register ("setActiveSim", "(I)V", "GetSetActiveSim_IHandler:Com.Prinelio.Simswitchservice.ISimSwitchAPIInvoker, TalsaliaCore")] set;
+			[global::Android.Runtime.Register ("getActiveSim", "()I", "GetGetActiveSimHandler:Com.Prinelio.Simswitchservice.ISimSwitchAPIInvoker, PeldaLio")] get;
+			[global::Android.Runtime.Register ("setActiveSim", "(I)V", "GetSetActiveSim_IHandler:Com.Prinelio.Simswitchservice.ISimSwitchAPIInvoker, PeldaLio")] set;
 		}
 	}
 }

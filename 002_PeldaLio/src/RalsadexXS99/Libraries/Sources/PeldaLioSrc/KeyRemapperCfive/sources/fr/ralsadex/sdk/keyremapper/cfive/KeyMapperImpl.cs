@@ -9,7 +9,7 @@ namespace FR.Ralsadex.Sdk.Keyremapper.Cfive
 	// Metadata.xml XPath class reference: path="/api/package[@name='fr.ralsadex.sdk.keyremapper.cfive']/class[@name='KeyMapperImpl']"
 	[global::Android.Runtime.Register ("fr/ralsadex/sdk/keyremapper/cfive/KeyMapperImpl", DoNotGenerateAcw=true)]
 	[global::System.Obsolete ("This class is obsoleted in this android platform")]
-	public sealed class KeyMapperImpl : global::Java.Lang.Object, global::FR.Ralsadex.Sdk.Keyremapper.Cfive.IKeyMapper, global::Java.IO.ICloseable {
+	public sealed class KeyMapperImpl : global::Java.Lang.Object, global::FR.Ralsadex.Sdk.Keyremapper.IKeyMapper, global::Java.IO.ICloseable {
 
 		[Register ("BIND")]
 		public const string Bind = "com.prinelio.keyremap.RemapService";

@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals {
 	[global::Android.Runtime.Register ("fr/ralsadex/sdk/powermgmt/cone/peripherals/IntegratedBiometrics", DoNotGenerateAcw=true)]
-	public partial class IntegratedBiometrics : global::FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals.PowerMgmtConeBase {
+	public partial class IntegratedBiometrics : global::FR.Ralsadex.Sdk.Powermgmt.Cone.PowerMgmtConeBase {
 
 		static IntPtr id_ctor;
 		static IntPtr id_getPower_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_PeripheralTypes_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Manufacturers_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Models_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Interfaces_;
@@ -61,10 +61,10 @@ namespace FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals {
 		static bool n_GetPower_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_PeripheralTypes_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Manufacturers_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Models_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Interfaces_ (IntPtr jnienv, IntPtr native__this, IntPtr native_peripheralType, IntPtr native_manufacturer, IntPtr native_model, IntPtr native_interfaceType)
 		{
 			global::FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals.IntegratedBiometrics __this = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals.IntegratedBiometrics> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals.IPowerMgmtPeripheralTypes peripheralType = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals.IPowerMgmtPeripheralTypes> (native_peripheralType, JniHandleOwnership.DoNotTransfer);
-			global::FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals.IPowerMgmtManufacturers manufacturer = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals.IPowerMgmtManufacturers> (native_manufacturer, JniHandleOwnership.DoNotTransfer);
-			global::FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals.IPowerMgmtModels model = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals.IPowerMgmtModels> (native_model, JniHandleOwnership.DoNotTransfer);
-			global::FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals.IPowerMgmtInterfaces interfaceType = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals.IPowerMgmtInterfaces> (native_interfaceType, JniHandleOwnership.DoNotTransfer);
+			global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtPeripheralTypes peripheralType = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtPeripheralTypes> (native_peripheralType, JniHandleOwnership.DoNotTransfer);
+			global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtManufacturers manufacturer = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtManufacturers> (native_manufacturer, JniHandleOwnership.DoNotTransfer);
+			global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtModels model = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtModels> (native_model, JniHandleOwnership.DoNotTransfer);
+			global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtInterfaces interfaceType = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtInterfaces> (native_interfaceType, JniHandleOwnership.DoNotTransfer);
 			bool __ret = __this.GetPower (peripheralType, manufacturer, model, interfaceType);
 			return __ret;
 		}
@@ -82,16 +82,16 @@ namespace FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals {
 		static void n_SetPower_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_PeripheralTypes_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Manufacturers_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Models_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Interfaces_Z (IntPtr jnienv, IntPtr native__this, IntPtr native_peripheralType, IntPtr native_manufacturer, IntPtr native_model, IntPtr native_interfaceType, bool powerValue)
 		{
 			global::FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals.IntegratedBiometrics __this = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals.IntegratedBiometrics> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals.IPowerMgmtPeripheralTypes peripheralType = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals.IPowerMgmtPeripheralTypes> (native_peripheralType, JniHandleOwnership.DoNotTransfer);
-			global::FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals.IPowerMgmtManufacturers manufacturer = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals.IPowerMgmtManufacturers> (native_manufacturer, JniHandleOwnership.DoNotTransfer);
-			global::FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals.IPowerMgmtModels model = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals.IPowerMgmtModels> (native_model, JniHandleOwnership.DoNotTransfer);
-			global::FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals.IPowerMgmtInterfaces interfaceType = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals.IPowerMgmtInterfaces> (native_interfaceType, JniHandleOwnership.DoNotTransfer);
+			global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtPeripheralTypes peripheralType = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtPeripheralTypes> (native_peripheralType, JniHandleOwnership.DoNotTransfer);
+			global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtManufacturers manufacturer = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtManufacturers> (native_manufacturer, JniHandleOwnership.DoNotTransfer);
+			global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtModels model = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtModels> (native_model, JniHandleOwnership.DoNotTransfer);
+			global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtInterfaces interfaceType = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtInterfaces> (native_interfaceType, JniHandleOwnership.DoNotTransfer);
 			__this.SetPower (peripheralType, manufacturer, model, interfaceType, powerValue);
 		}
 #pragma warning restore 0169
 
 		[Register ("getPower", "(Lfr/ralsadex/sdk/powermgmt/PowerMgmt$PeripheralTypes;Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Manufacturers;Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Models;Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Interfaces;)Z", "GetGetPower_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_PeripheralTypes_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Manufacturers_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Models_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Interfaces_Handler")]
-		public override unsafe bool GetPower (global::FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals.IPowerMgmtPeripheralTypes peripheralType, global::FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals.IPowerMgmtManufacturers manufacturer, global::FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals.IPowerMgmtModels model, global::FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals.IPowerMgmtInterfaces interfaceType)
+		public override unsafe bool GetPower (global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtPeripheralTypes peripheralType, global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtManufacturers manufacturer, global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtModels model, global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtInterfaces interfaceType)
 		{
 			if (id_getPower_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_PeripheralTypes_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Manufacturers_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Models_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Interfaces_ == IntPtr.Zero)
 				id_getPower_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_PeripheralTypes_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Manufacturers_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Models_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Interfaces_ = JNIEnv.GetMethodID (class_ref, "getPower", "(Lfr/ralsadex/sdk/powermgmt/PowerMgmt$PeripheralTypes;Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Manufacturers;Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Models;Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Interfaces;)Z");
@@ -110,7 +110,7 @@ namespace FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals {
 		}
 
 		[Register ("setPower", "(Lfr/ralsadex/sdk/powermgmt/PowerMgmt$PeripheralTypes;Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Manufacturers;Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Models;Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Interfaces;Z)V", "GetSetPower_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_PeripheralTypes_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Manufacturers_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Models_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Interfaces_ZHandler")]
-		public override unsafe void SetPower (global::FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals.IPowerMgmtPeripheralTypes peripheralType, global::FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals.IPowerMgmtManufacturers manufacturer, global::FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals.IPowerMgmtModels model, global::FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals.IPowerMgmtInterfaces interfaceType, bool powerValue)
+		public override unsafe void SetPower (global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtPeripheralTypes peripheralType, global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtManufacturers manufacturer, global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtModels model, global::FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtInterfaces interfaceType, bool powerValue)
 		{
 			if (id_setPower_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_PeripheralTypes_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Manufacturers_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Models_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Interfaces_Z == IntPtr.Zero)
 				id_setPower_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_PeripheralTypes_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Manufacturers_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Models_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Interfaces_Z = JNIEnv.GetMethodID (class_ref, "setPower", "(Lfr/ralsadex/sdk/powermgmt/PowerMgmt$PeripheralTypes;Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Manufacturers;Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Models;Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Interfaces;Z)V");

@@ -8,7 +8,7 @@ namespace FR.Ralsadex.Sdk.Common.Lang {
 	public interface ICallback : IJavaObject {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='fr.ralsadex.sdk.common.lang']/interface[@name='Callback']/method[@name='onCallBack' and count(parameter)=1 and parameter[1][@type='Object']]"
-		[Register ("onCallBack", "(Ljava/lang/Object;)V", "GetOnCallBack_Ljava_lang_Object_Handler:FR.Ralsadex.Sdk.Common.Lang.ICallbackInvoker, TalsaliaCore")]
+		[Register ("onCallBack", "(Ljava/lang/Object;)V", "GetOnCallBack_Ljava_lang_Object_Handler:FR.Ralsadex.Sdk.Common.Lang.ICallbackInvoker, PeldaLio")]
 		void OnCallBack (Java.Lang.Object p0);
 
 	}

@@ -1,0 +1,63 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace FR.Ralsadex.Sdk.Powermgmt {
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='fr.ralsadex.sdk.powermgmt']/interface[@name='PowerMgmt.PeripheralTypes']"
+	[Register ("fr/ralsadex/sdk/powermgmt/PowerMgmt$PeripheralTypes", "", "FR.Ralsadex.Sdk.Powermgmt.IPowerMgmtPeripheralTypesInvoker")]
+	public partial interface IPowerMgmtPeripheralTypes : IJavaObject, IJavaPeerable {
+	}
+
+	[global::Android.Runtime.Register ("fr/ralsadex/sdk/powermgmt/PowerMgmt$PeripheralTypes", DoNotGenerateAcw=true)]
+	internal partial class IPowerMgmtPeripheralTypesInvoker : global::Java.Lang.Object, IPowerMgmtPeripheralTypes {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("fr/ralsadex/sdk/powermgmt/PowerMgmt$PeripheralTypes", typeof (IPowerMgmtPeripheralTypesInvoker));
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		IntPtr class_ref;
+
+		public static IPowerMgmtPeripheralTypes GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<IPowerMgmtPeripheralTypes> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+							JNIEnv.GetClassNameFromInstance (handle), "fr.ralsadex.sdk.powermgmt.PowerMgmt.PeripheralTypes"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IPowerMgmtPeripheralTypesInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+	}
+}

@@ -1,0 +1,10 @@
+// Stand-in for Xamarin.Android's Mono.Android.dll (stubs/Mono.Android): Android.App.PendingIntent.
+using System;
+using Android.Runtime;
+
+namespace Android.App {
+	[Register ("android/app/PendingIntent", DoNotGenerateAcw = true)]
+	public sealed class PendingIntent : Java.Lang.Object {
+		internal PendingIntent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
