@@ -238,6 +238,13 @@ namespace Jvm {
 				if (owner == null)
 					return; // the connector names a type that cannot be found: Java sees no override
 			}
+			else if (owner.IsInterface) {
+				// an interface's connector without a type names a handler of the interface's Invoker
+				var invoker = owner.GetCustomAttribute<RegisterAttribute> (false)?.Connector;
+				owner = string.IsNullOrEmpty (invoker) ? null : owner.Assembly.GetType (invoker.Replace ('/', '+'));
+				if (owner == null)
+					return;
+			}
 			var handler = owner.GetMethod (connector, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes);
 			if (handler == null)
 				return;
