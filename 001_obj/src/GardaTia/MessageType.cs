@@ -181,7 +181,7 @@ namespace FR.Ralsadex.Sdk.Priretra {
 		internal MessageType (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='fr.ralsadex.sdk.priretra']/class[@name='MessageType']/field[@name='value']"
-		public int Value {
+		public unsafe int Value {
 			// Metadata.xml XPath method reference: path="/api/package[@name='fr.ralsadex.sdk.priretra']/class[@name='MessageType']/method[@name='getValue' and count(parameter)=0]"
 			[Register ("getValue", "()I", "GetGetValueHandler")]
 			get { return _members.InstanceMethods.InvokeAbstractInt32Method ("getValue.()I", this, null); }

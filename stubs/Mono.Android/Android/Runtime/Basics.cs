@@ -67,5 +67,8 @@ namespace Android.Runtime {
 	public sealed class JavaArray<T> {
 		public static IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 			=> handle == IntPtr.Zero ? null : (T[]) JNIEnv.GetArray (handle, transfer, typeof (T));
+
+		public static IntPtr ToLocalJniHandle (IList<T> value)
+			=> value == null ? IntPtr.Zero : JNIEnv.NewArray (new List<T> (value).ToArray ());
 	}
 }
