@@ -69,10 +69,14 @@ namespace Talsalia.Tests.GardaTia {
 		{
 			var events = new Events ();
 			var (device, reader) = Open (events);
-			Assert.True (reader.IsOpened);
-			Assert.True (device.PresentTag (Code, rssi: 61));
-			var e = events.Next ();
-			reader.Close ();
+			object[] e;
+			try {
+				Assert.True (reader.IsOpened);
+				Assert.True (device.PresentTag (Code, rssi: 61));
+				e = events.Next ();
+			} finally {
+				reader.Close ();
+			}
 			Assert.False (reader.IsOpened);
 
 			Assert.Equal ("tag", e [0]);
@@ -158,7 +162,7 @@ namespace Talsalia.Tests.GardaTia {
 		}
 
 		[Fact]
-		public void CommandFramesCarryTheirCrc8 ()
+		public void CommandFramesCarryTheirCrc8AndMessageTypesTheirValues ()
 		{
 			var frame = Commands.SetConfig (Parameters.Delaytime, 9);
 			var body = frame [..^1];
