@@ -45,7 +45,7 @@ namespace Talsalia.Tests.PelveLio {
 		}
 
 		[Fact]
-		public void ExceptionThrownByJavaSurfacesAsItsBoundClass ()
+		public void ResultExceptionMadeInCSharpIsAJavaExceptionWithItsResult ()
 		{
 			var ex = new TalsaliaResult.ResultException ("lost", TalsaliaResult.RESULT.Timeout);
 			Assert.Equal ("lost", ex.Message);
