@@ -52,6 +52,13 @@ namespace Jvm {
 				refs.Remove (h);
 		}
 
+		/// <summary>Deletes h when transfer hands its ownership to the callee.</summary>
+		public static void Release (IntPtr h, JniHandleOwnership transfer)
+		{
+			if ((transfer & (JniHandleOwnership.TransferLocalRef | JniHandleOwnership.TransferGlobalRef)) != 0)
+				DeleteRef (h);
+		}
+
 		// --- peers ---
 
 		public static void RegisterPeer (object target, IJavaObject peer)

@@ -33,8 +33,7 @@ namespace Android.Runtime {
 			var r = new List<T> ();
 			foreach (var i in ((Jvm.java.util.ArrayList) Vm.Deref (handle)).Items)
 				r.Add ((T) FromJava (i, typeof (T)));
-			if ((transfer & (JniHandleOwnership.TransferLocalRef | JniHandleOwnership.TransferGlobalRef)) != 0)
-				Vm.DeleteRef (handle);
+			Vm.Release (handle, transfer);
 			return r;
 		}
 	}
@@ -66,8 +65,7 @@ namespace Android.Runtime {
 			var r = new Dictionary<K, V> ();
 			foreach (var e in ((Jvm.java.util.HashMap) Vm.Deref (handle)).Items)
 				r [(K) JavaItems.FromJava (e.Key, typeof (K))] = (V) JavaItems.FromJava (e.Value, typeof (V));
-			if ((transfer & (JniHandleOwnership.TransferLocalRef | JniHandleOwnership.TransferGlobalRef)) != 0)
-				Vm.DeleteRef (handle);
+			Vm.Release (handle, transfer);
 			return r;
 		}
 
@@ -90,8 +88,7 @@ namespace Android.Runtime {
 			if (handle == IntPtr.Zero)
 				return null;
 			var s = ((Jvm.java.io.InputStream) Vm.Deref (handle)).Stream;
-			if ((transfer & (JniHandleOwnership.TransferLocalRef | JniHandleOwnership.TransferGlobalRef)) != 0)
-				Vm.DeleteRef (handle);
+			Vm.Release (handle, transfer);
 			return s;
 		}
 	}

@@ -41,14 +41,8 @@ namespace Android.Runtime {
 		public static string GetString (IntPtr value, JniHandleOwnership transfer)
 		{
 			var s = (string) Vm.Deref (value);
-			Release (value, transfer);
+			Vm.Release (value, transfer);
 			return s;
-		}
-
-		static void Release (IntPtr value, JniHandleOwnership transfer)
-		{
-			if ((transfer & (JniHandleOwnership.TransferLocalRef | JniHandleOwnership.TransferGlobalRef)) != 0)
-				Vm.DeleteRef (value);
 		}
 
 		public static IntPtr NewGlobalRef (IntPtr jobject) => Vm.NewRef (Vm.Deref (jobject));
@@ -123,7 +117,7 @@ namespace Android.Runtime {
 			var src = (Array) Vm.Deref (array_ptr);
 			var r = Array.CreateInstance (element_type, src.Length);
 			Copy (src, r);
-			Release (array_ptr, transfer);
+			Vm.Release (array_ptr, transfer);
 			return r;
 		}
 

@@ -55,17 +55,11 @@ namespace Java.Lang {
 				return null;
 			var target = Vm.Deref (handle);
 			if (Vm.PeerOf (target) is IJavaObject p && t.IsInstanceOfType (p)) {
-				Release (handle, transfer);
+				Vm.Release (handle, transfer);
 				return p;
 			}
 			var type = PeerType (target, t);
 			return Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { handle, transfer }, null);
-		}
-
-		public static void Release (IntPtr handle, JniHandleOwnership transfer)
-		{
-			if ((transfer & (JniHandleOwnership.TransferLocalRef | JniHandleOwnership.TransferGlobalRef)) != 0)
-				Vm.DeleteRef (handle);
 		}
 
 		/// <summary>Gives peer its own reference to the Java object of value, and registers it as that object's peer.</summary>
@@ -75,7 +69,7 @@ namespace Java.Lang {
 				return IntPtr.Zero;
 			var target = Vm.Deref (value);
 			var own = Vm.NewRef (target);
-			Release (value, transfer);
+			Vm.Release (value, transfer);
 			if ((transfer & JniHandleOwnership.DoNotRegister) == 0)
 				Vm.RegisterPeer (target, peer);
 			return own;
