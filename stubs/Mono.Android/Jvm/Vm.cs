@@ -99,6 +99,9 @@ namespace Jvm {
 					if (attr != null)
 						classPath [attr.Name] = t;
 				}
+			// the classpath's own start-up code (the simulated terminal registers its services with android.Host)
+			foreach (var a in assemblies)
+				System.Runtime.CompilerServices.RuntimeHelpers.RunModuleConstructor (a.ManifestModule.ModuleHandle);
 		}
 
 		public static JClass FindClass (string name)
@@ -241,7 +244,7 @@ namespace Jvm {
 			if (colon >= 0) {
 				var typeName = connector.Substring (colon + 1).Trim ();
 				connector = connector.Substring (0, colon);
-				owner = Type.GetType (typeName, false);
+				owner = Type.GetType (typeName.Replace ('/', '+'), false); // a nested type is named with '/', as Xamarin's runtime reads it
 				if (owner == null)
 					return; // the connector names a type that cannot be found: Java sees no override
 			}

@@ -19,6 +19,9 @@ namespace Java.Lang {
 
 	[Register ("java/lang/String", DoNotGenerateAcw = true)]
 	public sealed class String : Object, ICharSequence {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/String", typeof (String));
+		public override JniPeerMembers JniPeerMembers => _members;
+
 		internal String (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public String (string value) : base (JNIEnv.NewString (value), JniHandleOwnership.TransferLocalRef) { }

@@ -37,11 +37,6 @@ namespace Jvm.android.os {
 	}
 }
 
-namespace Jvm.android.content {
-	[JavaClass ("android/content/Context")]
-	public abstract class Context : JObject { }
-}
-
 namespace Jvm.android.app {
 	/// <summary>The running app's Application: its Context.</summary>
 	[JavaClass ("android/app/Application")]

@@ -126,6 +126,18 @@ namespace FR.Ralsadex.Sdk.Utils.Service
 		[global::Android.Runtime.Register ("createConnector", "(Landroid/os/IBinder;)Ljava/lang/Object;", "GetCreateConnector_Landroid_os_IBinder_Handler")]
 		protected abstract global::Java.Lang.Object CreateConnector (global::Android.OS.IBinder p0);
 
+		static IntPtr id_getConnector_Landroid_content_Context_Lfr_ralsadex_sdk_utils_io_InstanceListener_;
+		[global::Android.Runtime.Register ("getConnector", "(Landroid/content/Context;Lfr/ralsadex/sdk/utils/io/InstanceListener;)Z", "")]
+		public unsafe bool GetConnector (global::Android.Content.Context context, global::FR.Ralsadex.Sdk.Utils.IO.IInstanceListener listener)
+		{
+			if (id_getConnector_Landroid_content_Context_Lfr_ralsadex_sdk_utils_io_InstanceListener_ == IntPtr.Zero)
+				id_getConnector_Landroid_content_Context_Lfr_ralsadex_sdk_utils_io_InstanceListener_ = JNIEnv.GetMethodID (class_ref, "getConnector", "(Landroid/content/Context;Lfr/ralsadex/sdk/utils/io/InstanceListener;)Z");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (context);
+			__args [1] = new JValue (listener);
+			return JNIEnv.CallBooleanMethod  (Handle, id_getConnector_Landroid_content_Context_Lfr_ralsadex_sdk_utils_io_InstanceListener_, __args);
+		}
+
 		static Delegate cb_getServicePackage_Landroid_content_Context_;
 #pragma warning disable 0169
 		static Delegate GetGetServicePackage_Landroid_content_Context_Handler ()
