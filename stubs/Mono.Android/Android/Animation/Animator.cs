@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace Android.Animation {
 	[Register ("android/animation/Animator", DoNotGenerateAcw = true)]
-	public abstract class Animator : Java.Lang.Object {
+	public abstract partial class Animator : Java.Lang.Object {
 		protected Animator (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace Android.Animation {
 	[Register ("android/animation/AnimatorListenerAdapter", DoNotGenerateAcw = true)]
-	public abstract class AnimatorListenerAdapter : Java.Lang.Object {
+	public abstract partial class AnimatorListenerAdapter : Java.Lang.Object {
 		protected AnimatorListenerAdapter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace Android.App {
 	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
-	public class Activity : Android.Content.Context {
+	public partial class Activity : Android.Content.Context {
 		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -4,11 +4,11 @@ using Android.Runtime;
 
 namespace Android.App {
 	[Register ("android/app/AlertDialog", DoNotGenerateAcw = true)]
-	public class AlertDialog : Android.App.Dialog {
+	public partial class AlertDialog : Android.App.Dialog {
 		protected AlertDialog (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		[Register ("android/app/AlertDialog$Builder", DoNotGenerateAcw = true)]
-		public class Builder : Java.Lang.Object {
+		public partial class Builder : Java.Lang.Object {
 			protected Builder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		}
 	}

@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace Android.App {
 	[Register ("android/app/Dialog", DoNotGenerateAcw = true)]
-	public class Dialog : Java.Lang.Object {
+	public partial class Dialog : Java.Lang.Object {
 		protected Dialog (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace Android.App {
 	[Register ("android/app/PendingIntent", DoNotGenerateAcw = true)]
-	public sealed class PendingIntent : Java.Lang.Object {
+	public sealed partial class PendingIntent : Java.Lang.Object {
 		internal PendingIntent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

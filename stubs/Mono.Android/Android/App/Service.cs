@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace Android.App {
 	[Register ("android/app/Service", DoNotGenerateAcw = true)]
-	public abstract class Service : Android.Content.Context {
+	public abstract partial class Service : Android.Content.Context {
 		protected Service (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		static Delegate cb_onBind_Landroid_content_Intent_;

@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace Android.Content {
 	[Register ("android/content/BroadcastReceiver", DoNotGenerateAcw = true)]
-	public abstract class BroadcastReceiver : Java.Lang.Object {
+	public abstract partial class BroadcastReceiver : Java.Lang.Object {
 		protected BroadcastReceiver (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

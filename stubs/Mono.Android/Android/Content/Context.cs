@@ -56,7 +56,7 @@ namespace Android.Content {
 
 namespace Android.App {
 	[Register ("android/app/Application", DoNotGenerateAcw = true)]
-	public class Application : Android.Content.Context {
+	public partial class Application : Android.Content.Context {
 		protected Application (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		/// <summary>The running app's application Context (the stand-in host starts it on first use).</summary>

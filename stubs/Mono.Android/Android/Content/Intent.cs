@@ -54,7 +54,7 @@ namespace Android.Content {
 	}
 
 	[Register ("android/content/ComponentName", DoNotGenerateAcw = true)]
-	public sealed class ComponentName : Java.Lang.Object {
+	public sealed partial class ComponentName : Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/content/ComponentName", typeof (ComponentName));
 		public override JniPeerMembers JniPeerMembers => _members;
 

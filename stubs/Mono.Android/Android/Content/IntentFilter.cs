@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace Android.Content {
 	[Register ("android/content/IntentFilter", DoNotGenerateAcw = true)]
-	public class IntentFilter : Java.Lang.Object {
+	public partial class IntentFilter : Java.Lang.Object {
 		protected IntentFilter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

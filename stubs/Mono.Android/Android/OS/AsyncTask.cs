@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace Android.OS {
 	[Register ("android/os/AsyncTask", DoNotGenerateAcw = true)]
-	public abstract class AsyncTask : Java.Lang.Object {
+	public abstract partial class AsyncTask : Java.Lang.Object {
 		protected AsyncTask (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		static Delegate cb_doInBackground_arrayLjava_lang_Object_;

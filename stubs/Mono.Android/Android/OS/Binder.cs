@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace Android.OS {
 	[Register ("android/os/Binder", DoNotGenerateAcw = true)]
-	public class Binder : Java.Lang.Object, Android.OS.IBinder {
+	public partial class Binder : Java.Lang.Object, Android.OS.IBinder {
 		protected Binder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace Android.OS {
 	[Register ("android/os/Bundle", DoNotGenerateAcw = true)]
-	public sealed class Bundle : Java.Lang.Object {
+	public sealed partial class Bundle : Java.Lang.Object {
 		internal Bundle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

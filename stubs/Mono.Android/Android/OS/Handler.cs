@@ -5,7 +5,7 @@ using Java.Interop;
 
 namespace Android.OS {
 	[Register ("android/os/Handler", DoNotGenerateAcw = true)]
-	public class Handler : Java.Lang.Object {
+	public partial class Handler : Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/os/Handler", typeof (Handler));
 		public override JniPeerMembers JniPeerMembers => _members;
 

@@ -5,7 +5,7 @@ using Java.Interop;
 
 namespace Android.OS {
 	[Register ("android/os/HandlerThread", DoNotGenerateAcw = true)]
-	public class HandlerThread : Java.Lang.Thread {
+	public partial class HandlerThread : Java.Lang.Thread {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/os/HandlerThread", typeof (HandlerThread));
 		public override JniPeerMembers JniPeerMembers => _members;
 

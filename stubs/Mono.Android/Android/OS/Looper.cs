@@ -5,7 +5,7 @@ using Java.Interop;
 
 namespace Android.OS {
 	[Register ("android/os/Looper", DoNotGenerateAcw = true)]
-	public sealed class Looper : Java.Lang.Object {
+	public sealed partial class Looper : Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/os/Looper", typeof (Looper));
 		public override JniPeerMembers JniPeerMembers => _members;
 

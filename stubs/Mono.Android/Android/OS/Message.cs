@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace Android.OS {
 	[Register ("android/os/Message", DoNotGenerateAcw = true)]
-	public sealed class Message : Java.Lang.Object {
+	public sealed partial class Message : Java.Lang.Object {
 		internal Message (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -22,7 +22,7 @@ namespace Android.OS {
 	}
 
 	[Register ("android/os/Parcel", DoNotGenerateAcw = true)]
-	public sealed class Parcel : Java.Lang.Object {
+	public sealed partial class Parcel : Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/os/Parcel", typeof (Parcel));
 		public override JniPeerMembers JniPeerMembers => _members;
 

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 
 namespace Android.Runtime {
 	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property | AttributeTargets.Field | AttributeTargets.Enum | AttributeTargets.Struct, AllowMultiple = false)]
-	public sealed class RegisterAttribute : Attribute {
+	public sealed partial class RegisterAttribute : Attribute {
 		public RegisterAttribute (string name) { Name = name; }
 		public RegisterAttribute (string name, string signature, string connector) { Name = name; Signature = signature; Connector = connector; }
 		public string Name { get; }
@@ -16,7 +16,7 @@ namespace Android.Runtime {
 	}
 
 	[AttributeUsage (AttributeTargets.Parameter | AttributeTargets.ReturnValue)]
-	public sealed class GeneratedEnumAttribute : Attribute { }
+	public sealed partial class GeneratedEnumAttribute : Attribute { }
 
 	public enum JniHandleOwnership {
 		DoNotTransfer = 0,
@@ -58,13 +58,13 @@ namespace Android.Runtime {
 		public static Delegate CreateDelegate (Delegate dlg) => dlg ?? throw new ArgumentNullException (nameof (dlg));
 	}
 
-	public class XAPeerMembers : Java.Interop.JniPeerMembers {
+	public partial class XAPeerMembers : Java.Interop.JniPeerMembers {
 		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType) : base (jniPeerTypeName, managedPeerType) { }
 		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType, bool isInterface) : base (jniPeerTypeName, managedPeerType, isInterface) { }
 	}
 
 	/// <summary>A Java array seen from C#.</summary>
-	public sealed class JavaArray<T> {
+	public sealed partial class JavaArray<T> {
 		public static IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 			=> handle == IntPtr.Zero ? null : (T[]) JNIEnv.GetArray (handle, transfer, typeof (T));
 

@@ -38,26 +38,26 @@ namespace Android.Runtime {
 		}
 	}
 
-	public class JavaList<T> {
+	public partial class JavaList<T> {
 		public static IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => JavaItems.ToList<T> (handle, transfer);
 		public static IntPtr ToLocalJniHandle (IList<T> items) => JavaItems.NewList (items);
 	}
 
-	public class JavaCollection {
+	public partial class JavaCollection {
 		public static ICollection FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => JavaItems.ToList<object> (handle, transfer);
 		public static IntPtr ToLocalJniHandle (ICollection items) => JavaItems.NewList (items);
 	}
 
-	public class JavaCollection<T> {
+	public partial class JavaCollection<T> {
 		public static ICollection<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => JavaItems.ToList<T> (handle, transfer);
 		public static IntPtr ToLocalJniHandle (ICollection<T> items) => JavaItems.NewList (items);
 	}
 
-	public class JavaDictionary {
+	public partial class JavaDictionary {
 		public static IDictionary FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => JavaDictionary<object, object>.Read (handle, transfer);
 	}
 
-	public class JavaDictionary<K, V> {
+	public partial class JavaDictionary<K, V> {
 		internal static Dictionary<K, V> Read (IntPtr handle, JniHandleOwnership transfer)
 		{
 			if (handle == IntPtr.Zero)
@@ -82,7 +82,7 @@ namespace Android.Runtime {
 		}
 	}
 
-	public class InputStreamInvoker {
+	public partial class InputStreamInvoker {
 		public static System.IO.Stream FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 		{
 			if (handle == IntPtr.Zero)
@@ -93,7 +93,7 @@ namespace Android.Runtime {
 		}
 	}
 
-	public class InputStreamAdapter {
+	public partial class InputStreamAdapter {
 		public static IntPtr ToLocalJniHandle (System.IO.Stream stream) => stream == null ? IntPtr.Zero : Vm.NewRef (new Jvm.java.io.InputStream (stream));
 	}
 

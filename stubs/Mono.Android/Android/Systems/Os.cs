@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace Android.Systems {
 	[Register ("android/system/Os", DoNotGenerateAcw = true)]
-	public sealed class Os : Java.Lang.Object {
+	public sealed partial class Os : Java.Lang.Object {
 		internal Os (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace Android.Util {
 	[Register ("android/util/JsonReader", DoNotGenerateAcw = true)]
-	public class JsonReader : Java.Lang.Object {
+	public partial class JsonReader : Java.Lang.Object {
 		protected JsonReader (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

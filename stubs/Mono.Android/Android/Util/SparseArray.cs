@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace Android.Util {
 	[Register ("android/util/SparseArray", DoNotGenerateAcw = true)]
-	public class SparseArray : Java.Lang.Object {
+	public partial class SparseArray : Java.Lang.Object {
 		protected SparseArray (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace Android.Views {
 	[Register ("android/view/KeyEvent", DoNotGenerateAcw = true)]
-	public class KeyEvent : Java.Lang.Object {
+	public partial class KeyEvent : Java.Lang.Object {
 		protected KeyEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace Android.Views {
 	[Register ("android/view/ViewGroup", DoNotGenerateAcw = true)]
-	public abstract class ViewGroup : Android.Views.View {
+	public abstract partial class ViewGroup : Android.Views.View {
 		protected ViewGroup (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

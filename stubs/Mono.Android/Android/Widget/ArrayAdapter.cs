@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace Android.Widget {
 	[Register ("android/widget/ArrayAdapter", DoNotGenerateAcw = true)]
-	public class ArrayAdapter : Java.Lang.Object {
+	public partial class ArrayAdapter : Java.Lang.Object {
 		protected ArrayAdapter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace Android.Widget {
 	[Register ("android/widget/FrameLayout", DoNotGenerateAcw = true)]
-	public class FrameLayout : Android.Views.ViewGroup {
+	public partial class FrameLayout : Android.Views.ViewGroup {
 		protected FrameLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace Android.Widget {
 	[Register ("android/widget/TextView", DoNotGenerateAcw = true)]
-	public class TextView : Android.Views.View {
+	public partial class TextView : Android.Views.View {
 		protected TextView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -45,7 +45,7 @@ namespace Java.Interop {
 		public JniArgumentValue (IJavaPeerable value) : this () { l = value == null ? IntPtr.Zero : value.PeerReference.Handle; }
 	}
 
-	public sealed class JniPeerType {
+	public sealed partial class JniPeerType {
 		internal JniPeerType (JClass c) { Class = c; PeerReference = new JniObjectReference (Vm.NewRef (c), JniObjectReferenceType.Global); }
 		internal JClass Class { get; }
 		public JniObjectReference PeerReference { get; }
@@ -53,12 +53,12 @@ namespace Java.Interop {
 	}
 
 	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method)]
-	public sealed class JavaTypeParametersAttribute : Attribute {
+	public sealed partial class JavaTypeParametersAttribute : Attribute {
 		public JavaTypeParametersAttribute (string[] typeParameters) { TypeParameters = typeParameters; }
 		public string[] TypeParameters { get; }
 	}
 
-	public class JniPeerMembers {
+	public partial class JniPeerMembers {
 		JniPeerType type;
 
 		public JniPeerMembers (string jniPeerTypeName, Type managedPeerType) : this (jniPeerTypeName, managedPeerType, false) { }
@@ -151,7 +151,7 @@ namespace Java.Interop {
 			public float InvokeSingleMethod (string encodedMember, JniArgumentValue* parameters) => Invoke<float> (encodedMember, parameters);
 		}
 
-		public sealed class JniInstanceFields {
+		public sealed partial class JniInstanceFields {
 			readonly JniPeerMembers m;
 			internal JniInstanceFields (JniPeerMembers members) { m = members; }
 
@@ -175,7 +175,7 @@ namespace Java.Interop {
 			public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) => Set (encodedMember, self, Vm.Deref (value.Handle));
 		}
 
-		public sealed class JniStaticFields {
+		public sealed partial class JniStaticFields {
 			readonly JniPeerMembers m;
 			internal JniStaticFields (JniPeerMembers members) { m = members; }
 

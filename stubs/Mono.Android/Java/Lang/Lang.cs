@@ -5,7 +5,7 @@ using Java.Interop;
 
 namespace Java.Lang {
 	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]
-	public abstract class Enum : Object {
+	public abstract partial class Enum : Object {
 		internal static new readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Enum", typeof (Enum));
 
 		protected Enum (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
@@ -18,7 +18,7 @@ namespace Java.Lang {
 	public interface ICharSequence : IJavaObject { }
 
 	[Register ("java/lang/String", DoNotGenerateAcw = true)]
-	public sealed class String : Object, ICharSequence {
+	public sealed partial class String : Object, ICharSequence {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/String", typeof (String));
 		public override JniPeerMembers JniPeerMembers => _members;
 

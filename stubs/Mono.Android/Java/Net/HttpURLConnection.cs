@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace Java.Net {
 	[Register ("java/net/HttpURLConnection", DoNotGenerateAcw = true)]
-	public abstract class HttpURLConnection : Java.Net.URLConnection {
+	public abstract partial class HttpURLConnection : Java.Net.URLConnection {
 		protected HttpURLConnection (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

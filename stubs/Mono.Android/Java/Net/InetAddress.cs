@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace Java.Net {
 	[Register ("java/net/InetAddress", DoNotGenerateAcw = true)]
-	public class InetAddress : Java.Lang.Object, Java.IO.ISerializable {
+	public partial class InetAddress : Java.Lang.Object, Java.IO.ISerializable {
 		protected InetAddress (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace Java.Net {
 	[Register ("java/net/URL", DoNotGenerateAcw = true)]
-	public sealed class URL : Java.Lang.Object {
+	public sealed partial class URL : Java.Lang.Object {
 		internal URL (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

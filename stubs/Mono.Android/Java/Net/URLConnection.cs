@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace Java.Net {
 	[Register ("java/net/URLConnection", DoNotGenerateAcw = true)]
-	public abstract class URLConnection : Java.Lang.Object {
+	public abstract partial class URLConnection : Java.Lang.Object {
 		protected URLConnection (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

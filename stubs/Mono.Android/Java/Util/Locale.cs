@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace Java.Util {
 	[Register ("java/util/Locale", DoNotGenerateAcw = true)]
-	public sealed class Locale : Java.Lang.Object {
+	public sealed partial class Locale : Java.Lang.Object {
 		internal Locale (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace Java.Util {
 	[Register ("java/util/TimerTask", DoNotGenerateAcw = true)]
-	public abstract class TimerTask : Java.Lang.Object, Java.Lang.IRunnable {
+	public abstract partial class TimerTask : Java.Lang.Object, Java.Lang.IRunnable {
 		protected TimerTask (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		static Delegate cb_run;

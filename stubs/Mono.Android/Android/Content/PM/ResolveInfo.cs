@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace Android.Content.PM {
 	[Register ("android/content/pm/ResolveInfo", DoNotGenerateAcw = true)]
-	public class ResolveInfo : Java.Lang.Object {
+	public partial class ResolveInfo : Java.Lang.Object {
 		protected ResolveInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace Android.Hardware.Usb {
 	[Register ("android/hardware/usb/UsbDevice", DoNotGenerateAcw = true)]
-	public class UsbDevice : Java.Lang.Object {
+	public partial class UsbDevice : Java.Lang.Object {
 		protected UsbDevice (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

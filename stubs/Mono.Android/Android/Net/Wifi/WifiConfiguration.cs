@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace Android.Net.Wifi {
 	[Register ("android/net/wifi/WifiConfiguration", DoNotGenerateAcw = true)]
-	public class WifiConfiguration : Java.Lang.Object {
+	public partial class WifiConfiguration : Java.Lang.Object {
 		protected WifiConfiguration (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace Android.Net.Wifi {
 	[Register ("android/net/wifi/WifiManager", DoNotGenerateAcw = true)]
-	public class WifiManager : Java.Lang.Object {
+	public partial class WifiManager : Java.Lang.Object {
 		protected WifiManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

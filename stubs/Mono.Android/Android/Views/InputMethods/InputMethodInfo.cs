@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace Android.Views.InputMethods {
 	[Register ("android/view/inputmethod/InputMethodInfo", DoNotGenerateAcw = true)]
-	public sealed class InputMethodInfo : Java.Lang.Object {
+	public sealed partial class InputMethodInfo : Java.Lang.Object {
 		internal InputMethodInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

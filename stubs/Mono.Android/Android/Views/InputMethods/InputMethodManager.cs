@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace Android.Views.InputMethods {
 	[Register ("android/view/inputmethod/InputMethodManager", DoNotGenerateAcw = true)]
-	public sealed class InputMethodManager : Java.Lang.Object {
+	public sealed partial class InputMethodManager : Java.Lang.Object {
 		internal InputMethodManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

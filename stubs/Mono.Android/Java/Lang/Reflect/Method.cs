@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace Java.Lang.Reflect {
 	[Register ("java/lang/reflect/Method", DoNotGenerateAcw = true)]
-	public sealed class Method : Java.Lang.Object {
+	public sealed partial class Method : Java.Lang.Object {
 		internal Method (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace Java.Util.Concurrent {
 	[Register ("java/util/concurrent/TimeUnit", DoNotGenerateAcw = true)]
-	public class TimeUnit : Java.Lang.Enum {
+	public partial class TimeUnit : Java.Lang.Enum {
 		protected TimeUnit (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

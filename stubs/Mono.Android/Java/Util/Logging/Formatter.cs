@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace Java.Util.Logging {
 	[Register ("java/util/logging/Formatter", DoNotGenerateAcw = true)]
-	public abstract class Formatter : Java.Lang.Object {
+	public abstract partial class Formatter : Java.Lang.Object {
 		protected Formatter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		static Delegate cb_format_Ljava_util_logging_LogRecord_;

@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace Java.Util.Logging {
 	[Register ("java/util/logging/Handler", DoNotGenerateAcw = true)]
-	public abstract class Handler : Java.Lang.Object {
+	public abstract partial class Handler : Java.Lang.Object {
 		protected Handler (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		static Delegate cb_close, cb_flush, cb_publish_Ljava_util_logging_LogRecord_;

@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace Java.Util.Logging {
 	[Register ("java/util/logging/Level", DoNotGenerateAcw = true)]
-	public class Level : Java.Lang.Object {
+	public partial class Level : Java.Lang.Object {
 		protected Level (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

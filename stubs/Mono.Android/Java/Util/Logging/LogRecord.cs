@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace Java.Util.Logging {
 	[Register ("java/util/logging/LogRecord", DoNotGenerateAcw = true)]
-	public class LogRecord : Java.Lang.Object {
+	public partial class LogRecord : Java.Lang.Object {
 		protected LogRecord (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }
