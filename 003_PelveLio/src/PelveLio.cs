@@ -145,6 +145,23 @@ namespace FR.Ralsadex.Sdk.Utils.Net {
 			}
 		}
 
+		protected override unsafe global::Java.Lang.Object DoInBackground (params global::Java.Lang.Object[] @params)
+		{
+			const string __id = "doInBackground.([Ljava/lang/Object;)Ljava/lang/Object;";
+			var native_params = JNIEnv.NewArray (@params);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_params);
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				if (@params != null) {
+					JNIEnv.CopyArray (native_params, @params);
+					JNIEnv.DeleteLocalRef (native_params);
+				}
+			}
+		}
+
 		// Metadata.xml XPath method reference: path="/api/package[@name='fr.ralsadex.sdk.utils.net']/class[@name='HttpDataSender']/method[@name='onCancelled' and count(parameter)=1 and parameter[1][@type='fr.ralsadex.sdk.utils.core.TalsaliaResult.RESULT']]"
 		[global::Android.Runtime.Register ("onCancelled", "(Lfr/ralsadex/sdk/utils/core/TalsaliaResult$RESULT;)V", "GetOnCancelled_Lfr_ralsadex_sdk_utils_core_TalsaliaResult_RESULT_Handler")]
 		protected virtual unsafe void OnCancelled (global::FR.Ralsadex.Sdk.Utils.Core.TalsaliaResult.RESULT result)
