@@ -145,6 +145,7 @@ namespace FR.Ralsadex.Sdk.Utils.Net {
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='fr.ralsadex.sdk.utils.net']/class[@name='HttpDataSender']/method[@name='doInBackground' and count(parameter)=1 and parameter[1][@type='java.lang.Object...']]"
 		protected override unsafe global::Java.Lang.Object DoInBackground (params global::Java.Lang.Object[] @params)
 		{
 			const string __id = "doInBackground.([Ljava/lang/Object;)Ljava/lang/Object;";
