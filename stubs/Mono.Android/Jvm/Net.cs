@@ -23,7 +23,6 @@ namespace Jvm.java.io {
 		internal OutputStream (System.IO.Stream stream) { Stream = stream; }
 		public System.IO.Stream Stream { get; }
 		public void write (byte[] b) => Stream.Write (b, 0, b.Length);
-		public void flush () => Stream.Flush ();
 		public void close () => Stream.Flush ();
 	}
 }
@@ -69,12 +68,7 @@ namespace Jvm.java.net {
 				throw new JavaThrown (new MalformedURLException ((spec?.Contains (':') == true ? "invalid URL: " : "no protocol: ") + spec));
 		}
 
-		public string getProtocol () => uri.Scheme;
-		public string getHost () => uri.Host;
-		public int getPort () => uri.IsDefaultPort ? -1 : uri.Port;
 		public override string toString () => uri.OriginalString;
-		public override bool equals (object o) => o is URL u && u.uri.Equals (uri);
-		public override int hashCode () => uri.GetHashCode ();
 
 		public URLConnection openConnection ()
 		{
@@ -93,7 +87,6 @@ namespace Jvm.java.net {
 
 		protected URLConnection (URL url) { this.url = url; }
 
-		public URL getURL () => url;
 		public void setConnectTimeout (int timeout) => connectTimeout = timeout;
 		public void setReadTimeout (int timeout) => readTimeout = timeout;
 		public void setUseCaches (bool usecaches) => useCaches = usecaches;
@@ -104,8 +97,6 @@ namespace Jvm.java.net {
 			properties.RemoveAll (p => string.Equals (p.Key, key, StringComparison.OrdinalIgnoreCase));
 			properties.Add (new KeyValuePair<string, string> (key, value));
 		}
-
-		public string getRequestProperty (string key) => properties.FindLast (p => string.Equals (p.Key, key, StringComparison.OrdinalIgnoreCase)).Value;
 	}
 
 	/// <summary>An HTTP exchange: the request goes out at the first read of the response.</summary>
@@ -119,8 +110,6 @@ namespace Jvm.java.net {
 		JavaThrown failure;
 
 		public HttpURLConnection (URL u) : base (u) { }
-
-		public string getRequestMethod () => method;
 
 		public void setRequestMethod (string method)
 		{
@@ -180,7 +169,7 @@ namespace Jvm.java.net {
 			} catch (Exception e) when (e is HttpRequestException || e is OperationCanceledException || e is System.IO.IOException) {
 				var se = e.InnerException as System.Net.Sockets.SocketException;
 				failure = new JavaThrown (e is OperationCanceledException ? new SocketTimeoutException ("timeout")
-					: se?.SocketErrorCode == SocketError.HostNotFound || se?.SocketErrorCode == SocketError.NoData ? new UnknownHostException ($"Unable to resolve host \"{url.getHost ()}\"")
+					: se?.SocketErrorCode == SocketError.HostNotFound || se?.SocketErrorCode == SocketError.NoData ? new UnknownHostException ($"Unable to resolve host of {url.toString ()}: {se.Message}")
 					: se != null ? new ConnectException ($"Failed to connect to {url.toString ()}: {se.Message}")
 					: (lang.Throwable) new IOException (e.Message));
 				throw failure;

@@ -10,6 +10,7 @@ namespace Java.Lang {
 	static class Peers {
 		static readonly Dictionary<string, List<Type>> bound = new Dictionary<string, List<Type>> ();
 		static readonly HashSet<Assembly> scanned = new HashSet<Assembly> ();
+		static readonly object creating = new object ();
 
 		static List<Type> Bound (string javaName)
 		{
@@ -54,12 +55,14 @@ namespace Java.Lang {
 			if (handle == IntPtr.Zero)
 				return null;
 			var target = Vm.Deref (handle);
-			if (Vm.PeerOf (target) is IJavaObject p && t.IsInstanceOfType (p)) {
-				Vm.Release (handle, transfer);
-				return p;
+			lock (creating) { // one peer for a Java object, even when two threads first meet it together
+				if (Vm.PeerOf (target) is IJavaObject p && t.IsInstanceOfType (p)) {
+					Vm.Release (handle, transfer);
+					return p;
+				}
+				var type = PeerType (target, t);
+				return Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { handle, transfer }, null);
 			}
-			var type = PeerType (target, t);
-			return Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { handle, transfer }, null);
 		}
 
 		/// <summary>Gives peer its own reference to the Java object of value, and registers it as that object's peer.</summary>

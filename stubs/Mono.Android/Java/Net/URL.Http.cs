@@ -1,5 +1,5 @@
 // Stand-in for Xamarin.Android's Mono.Android.dll (stubs/Mono.Android): Java.Net.URL's constructor and the
-// HttpURLConnection members that an app reads or sets, with its Invoker (Java hands the platform's connection).
+// URLConnection member that an app sets, and HttpURLConnection's Invoker (Java hands the platform's connection).
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -45,16 +45,6 @@ namespace Java.Net {
 				JNIEnv.DeleteLocalRef (native_key);
 				JNIEnv.DeleteLocalRef (native_value);
 			}
-		}
-	}
-
-	public abstract partial class HttpURLConnection {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("java/net/HttpURLConnection", typeof (HttpURLConnection));
-		public override JniPeerMembers JniPeerMembers => _members;
-
-		public virtual unsafe string RequestMethod {
-			[Register ("getRequestMethod", "()Ljava/lang/String;", "")]
-			get => JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getRequestMethod.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 	}
 

@@ -21,10 +21,5 @@ namespace Android.Net.Wifi {
 				return JNIEnv.GetString (JNIEnv.GetObjectField (Handle, SSID_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
-		[Register ("networkId")]
-		public int NetworkId {
-			get => _members.InstanceFields.GetInt32Value ("networkId.I", this);
-		}
 	}
 }

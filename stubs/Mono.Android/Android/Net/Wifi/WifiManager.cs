@@ -12,11 +12,6 @@ namespace Android.Net.Wifi {
 
 		protected WifiManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		public virtual unsafe bool IsWifiEnabled {
-			[Register ("isWifiEnabled", "()Z", "")]
-			get => _members.InstanceMethods.InvokeVirtualBooleanMethod ("isWifiEnabled.()Z", this, null);
-		}
-
 		public virtual unsafe IList<WifiConfiguration> ConfiguredNetworks {
 			[Register ("getConfiguredNetworks", "()Ljava/util/List;", "")]
 			get => JavaList<WifiConfiguration>.FromJniHandle (_members.InstanceMethods.InvokeVirtualObjectMethod ("getConfiguredNetworks.()Ljava/util/List;", this, null).Handle, JniHandleOwnership.TransferLocalRef);

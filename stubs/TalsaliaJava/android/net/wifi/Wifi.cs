@@ -28,8 +28,6 @@ namespace TalsaliaJava.android.net.wifi {
 	public sealed class WifiManager : JObject {
 		internal WifiManager () { }
 
-		public bool isWifiEnabled () => Terminal.WifiEnabled;
-
 		public bool setWifiEnabled (bool enabled)
 		{
 			Terminal.WifiEnabled = enabled;

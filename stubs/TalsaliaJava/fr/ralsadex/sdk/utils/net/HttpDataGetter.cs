@@ -1,5 +1,6 @@
 // Stand-in for the Talsalia SDK's Java jar (stubs/TalsaliaJava): fr.ralsadex.sdk.utils.net.HttpDataGetter, an
-// HttpDataSender that GETs its URL and keeps the response body (UTF-8) as its HttpResponseData.
+// HttpDataSender that GETs its URL (or POSTs the data of an HttpDataPoster, UTF-8) and keeps the response body
+// (UTF-8) as its HttpResponseData.
 using System.IO;
 using System.Text;
 using Jvm;
@@ -10,6 +11,8 @@ using RESULT = TalsaliaJava.fr.ralsadex.sdk.utils.core.TalsaliaResult.RESULT;
 namespace TalsaliaJava.fr.ralsadex.sdk.utils.net {
 	[JavaClass ("fr/ralsadex/sdk/utils/net/HttpDataGetter")]
 	public class HttpDataGetter : HttpDataSender {
+		/// <summary>The body to POST (HttpDataPoster), or null to GET.</summary>
+		protected string postData;
 		string httpResponseData;
 
 		public HttpDataGetter () { }
@@ -17,8 +20,22 @@ namespace TalsaliaJava.fr.ralsadex.sdk.utils.net {
 
 		public string getHttpResponseData () => httpResponseData;
 
-		public virtual void configureHttpUrlConnection (HttpURLConnection urlConnection) => urlConnection.setRequestMethod ("GET");
-		public virtual void communicate (HttpURLConnection urlConnection) => urlConnection.connect ();
+		public virtual void configureHttpUrlConnection (HttpURLConnection urlConnection)
+		{
+			urlConnection.setRequestMethod (postData == null ? "GET" : "POST");
+			urlConnection.setDoOutput (postData != null);
+		}
+
+		public virtual void communicate (HttpURLConnection urlConnection)
+		{
+			if (postData == null) {
+				urlConnection.connect ();
+				return;
+			}
+			var output = urlConnection.getOutputStream ();
+			output.write (Encoding.UTF8.GetBytes (postData));
+			output.close ();
+		}
 
 		public virtual RESULT onGetInputStream (Jvm.java.io.InputStream input)
 		{
