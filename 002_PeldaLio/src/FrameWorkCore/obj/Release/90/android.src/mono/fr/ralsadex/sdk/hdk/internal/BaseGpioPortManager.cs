@@ -67,5 +67,18 @@ namespace FR.Ralsadex.Sdk.Hdk.Internal {
 			else
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getGpioPort", "(Landroid/content/Context;Lfr/ralsadex/sdk/hdk/system/GpioConnector;)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
 		}
+
+		static IntPtr id_getGpioPort_Landroid_content_Context_Lfr_ralsadex_sdk_utils_io_InstanceListener_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='fr.ralsadex.sdk.hdk.internal']/class[@name='BaseGpioPortManager']/method[@name='getGpioPort' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='fr.ralsadex.sdk.utils.io.InstanceListener']]"
+		[Register ("getGpioPort", "(Landroid/content/Context;Lfr/ralsadex/sdk/utils/io/InstanceListener;)Z", "")]
+		public unsafe bool GetGpioPort (global::Android.Content.Context context, global::FR.Ralsadex.Sdk.Utils.IO.IInstanceListener listener)
+		{
+			if (id_getGpioPort_Landroid_content_Context_Lfr_ralsadex_sdk_utils_io_InstanceListener_ == IntPtr.Zero)
+				id_getGpioPort_Landroid_content_Context_Lfr_ralsadex_sdk_utils_io_InstanceListener_ = JNIEnv.GetMethodID (class_ref, "getGpioPort", "(Landroid/content/Context;Lfr/ralsadex/sdk/utils/io/InstanceListener;)Z");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (context);
+			__args [1] = new JValue (listener);
+			return JNIEnv.CallBooleanMethod (Handle, id_getGpioPort_Landroid_content_Context_Lfr_ralsadex_sdk_utils_io_InstanceListener_, __args);
+		}
 	}
 }
