@@ -20,6 +20,8 @@ namespace Android.Runtime {
 		{
 			if (items == null)
 				return IntPtr.Zero;
+			if (items is IJavaObject peer)
+				return JNIEnv.ToLocalJniHandle (peer); // a JavaList: the Java list itself
 			var list = new Jvm.java.util.ArrayList ();
 			foreach (var i in items)
 				list.Items.Add (ToJava (i));
