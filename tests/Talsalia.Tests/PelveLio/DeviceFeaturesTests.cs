@@ -20,6 +20,7 @@ namespace Talsalia.Tests.PelveLio {
 			Assert.True (TalsaliaGps.CanToggleGPS (ctx));
 			TalsaliaGps.TurnGPSOn (ctx);
 			Assert.True (gps.IsEnabled);
+			Assert.Equal ("gps", Terminal.GetSetting ("secure", "location_providers_allowed"));
 			TalsaliaGps.TurnGPSOff (ctx);
 			Assert.False (gps.IsEnabled);
 

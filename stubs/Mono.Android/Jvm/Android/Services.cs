@@ -1,47 +1,47 @@
 // Stand-in for the Android framework's Java classes (part of stubs/Mono.Android): the location and input method
 // managers (the "location" and "input_method" system services) with InputMethodInfo and InputMethodSubtype. Each
-// manager keeps the state of its service; the simulated terminal (stubs/TalsaliaJava/Device) creates them with its
-// location providers and installed input methods and registers them with android.Host.
+// manager keeps its service's state in the settings where Android keeps it; the simulated terminal
+// (stubs/TalsaliaJava/Device) provides its providers, installed input methods and settings table, and registers
+// the managers with android.Host.
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using ArrayList = Jvm.java.util.ArrayList;
 
 namespace Jvm.android.location {
+	/// <summary>The location service: its providers and which of them are on, kept as Android keeps them (Settings.Secure's location_providers_allowed, a comma-separated list).</summary>
 	[JavaClass ("android/location/LocationManager")]
-	public sealed class LocationManager : JObject {
+	public abstract class LocationManager : JObject {
 		public const string GPS_PROVIDER = "gps", NETWORK_PROVIDER = "network", PASSIVE_PROVIDER = "passive";
-		readonly Dictionary<string, bool> providers = new Dictionary<string, bool> ();
 
-		/// <summary>The terminal's providers, all disabled.</summary>
-		public LocationManager (string[] providers) { foreach (var p in providers) this.providers [p] = false; }
+		/// <summary>C# helpers of the stand-in, that the terminal provides: its providers and the setting of those allowed.</summary>
+		protected abstract string[] Providers { get; }
+		protected abstract string ProvidersAllowed { get; set; }
+
+		string[] Allowed () => (ProvidersAllowed ?? "").Split (',', StringSplitOptions.RemoveEmptyEntries);
 
 		[return: JType ("java/util/List")]
 		public ArrayList getAllProviders ()
 		{
 			var l = new ArrayList ();
-			lock (providers)
-				foreach (var p in providers.Keys)
-					l.add (p);
+			foreach (var p in Providers)
+				l.add (p);
 			return l;
 		}
 
 		public bool isProviderEnabled (string provider)
-		{
-			if (provider == null)
-				throw new JavaThrown (new java.lang.IllegalArgumentException ("invalid provider: null"));
-			lock (providers)
-				return providers.TryGetValue (provider, out var on) && on;
-		}
+			=> Allowed ().Contains (provider ?? throw new JavaThrown (new java.lang.IllegalArgumentException ("invalid provider: null")));
 
 		/// <summary>The privileged switch of a provider (what Settings.Secure.setLocationProviderEnabled writes on Android 7); false when there is no such provider.</summary>
 		public bool setProviderEnabled (string provider, bool enabled)
 		{
-			lock (providers) {
-				if (provider == null || !providers.ContainsKey (provider))
-					return false;
-				providers [provider] = enabled;
-				return true;
+			if (!Providers.Contains (provider))
+				return false;
+			lock (this) {
+				var others = Allowed ().Where (p => p != provider);
+				ProvidersAllowed = string.Join (",", enabled ? others.Append (provider) : others);
 			}
+			return true;
 		}
 	}
 }
@@ -96,38 +96,38 @@ namespace Jvm.android.view.inputmethod {
 		public InputMethodInfo With (InputMethodSubtype subtype) { subtypes.Add (subtype); return this; }
 	}
 
-	/// <summary>The input methods installed on the terminal, and the one in use with its subtype.</summary>
+	/// <summary>The input methods installed, and the one in use with its subtype, kept as Android keeps them (Settings.Secure's default_input_method and selected_input_method_subtype, the subtype's hash code).</summary>
 	[JavaClass ("android/view/inputmethod/InputMethodManager")]
-	public sealed class InputMethodManager : JObject {
-		readonly List<InputMethodInfo> methods = new List<InputMethodInfo> ();
-		InputMethodInfo current;
-		InputMethodSubtype subtype;
+	public abstract class InputMethodManager : JObject {
+		/// <summary>C# helpers of the stand-in, that the terminal provides: its input methods and the two settings.</summary>
+		protected abstract InputMethodInfo[] Installed { get; }
+		protected abstract string DefaultInputMethod { get; set; }
+		protected abstract string SelectedSubtype { get; set; }
 
-		public InputMethodManager (InputMethodInfo[] installed) { methods.AddRange (installed); }
+		static IEnumerable<InputMethodSubtype> Subtypes (InputMethodInfo m) => Enumerable.Range (0, m?.getSubtypeCount () ?? 0).Select (i => m.getSubtypeAt (i));
 
 		[return: JType ("java/util/List")]
 		public ArrayList getInputMethodList ()
 		{
 			var l = new ArrayList ();
-			lock (methods)
-				methods.ForEach (m => l.add (m));
+			foreach (var m in Installed)
+				l.add (m);
 			return l;
 		}
 
-		public InputMethodInfo getCurrentInputMethodInfo () { lock (methods) return current; }
-		public InputMethodSubtype getCurrentInputMethodSubtype () { lock (methods) return subtype; }
+		public InputMethodInfo getCurrentInputMethodInfo () => Installed.FirstOrDefault (m => m.getId () == DefaultInputMethod);
+		public InputMethodSubtype getCurrentInputMethodSubtype () => Subtypes (getCurrentInputMethodInfo ()).FirstOrDefault (s => s.hashCode ().ToString () == SelectedSubtype);
 
 		/// <summary>A C# helper of the stand-in (the user's choice in the settings): the input method of id in use with its subtype of that locale; false when there is no such one.</summary>
 		public bool Select (string id, string locale)
 		{
-			lock (methods) {
-				var m = methods.FirstOrDefault (x => x.getId () == id);
-				var s = m == null ? null : Enumerable.Range (0, m.getSubtypeCount ()).Select (m.getSubtypeAt).FirstOrDefault (x => x.getLocale () == locale);
-				if (s == null)
-					return false;
-				(current, subtype) = (m, s);
-				return true;
-			}
+			var m = Installed.FirstOrDefault (x => x.getId () == id);
+			var s = Subtypes (m).FirstOrDefault (x => x.getLocale () == locale);
+			if (s == null)
+				return false;
+			lock (this)
+				(DefaultInputMethod, SelectedSubtype) = (id, s.hashCode ().ToString ());
+			return true;
 		}
 	}
 }
