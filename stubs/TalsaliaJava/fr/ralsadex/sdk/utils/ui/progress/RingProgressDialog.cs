@@ -21,8 +21,5 @@ namespace TalsaliaJava.fr.ralsadex.sdk.utils.ui.progress {
 		}
 
 		public void setProgress (int p) => ring.setProgress (p);
-
-		/// <summary>A C# helper of the stand-in: the ring it shows.</summary>
-		public RingProgressBar Ring => ring;
 	}
 }
