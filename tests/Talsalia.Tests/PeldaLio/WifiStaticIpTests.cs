@@ -39,7 +39,9 @@ namespace Talsalia.Tests.PeldaLio {
 			return id;
 		}
 
-		static string IpOf (int networkId) => Terminal.WifiNetworks.Single (n => n.networkId == networkId).getStaticIpConfiguration ()?.toString ();
+		static TalsaliaJava.android.net.wifi.WifiConfiguration[] Networks () { lock (Terminal.WifiNetworks) return Terminal.WifiNetworks.ToArray (); }
+
+		static string IpOf (int networkId) => Networks ().Single (n => n.networkId == networkId).getStaticIpConfiguration ()?.toString ();
 
 		[Fact]
 		public void StaticIpSavedThroughIpWifiConfigIsInTheTerminalsNetwork ()
@@ -47,7 +49,7 @@ namespace Talsalia.Tests.PeldaLio {
 			var config = new WifiConfiguration { Ssid = "\"Lab-13\"" };
 			new IpWifiConfig ().SetStaticIpConfiguration (Wifi, config, InetAddress.GetByName ("192.168.13.50"), 24, InetAddress.GetByName ("192.168.13.1"),
 				new [] { InetAddress.GetByName ("192.168.13.2"), InetAddress.GetByName ("2001:db8::53") });
-			var saved = Terminal.WifiNetworks.Last (n => n.SSID == "\"Lab-13\"");
+			var saved = Networks ().Last (n => n.SSID == "\"Lab-13\"");
 			Assert.Equal ("IP address 192.168.13.50/24 Gateway 192.168.13.1  DNS servers: [ 192.168.13.2 2001:db8::53 ] Domains ", saved.getStaticIpConfiguration ().toString ());
 		}
 
