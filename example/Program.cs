@@ -2,6 +2,8 @@
 // calls one job of each library and prints what came back through the bindings and the JVM.
 using System;
 using System.Threading.Tasks;
+using FR.Ralsadex.Sdk.Powermgmt;
+using FR.Ralsadex.Sdk.Powermgmt.Cone.Identifiers;
 using FR.Ralsadex.Sdk.Priretra;
 using FR.Ralsadex.Sdk.Utils.Core;
 using FR.Ralsadex.Sdk.Utils.IO;
@@ -28,6 +30,12 @@ namespace Talsalia.Example {
 			var result = new TalsaliaResult (TalsaliaResult.RESULT.FromErrno (-110));
 			Console.WriteLine ($"PelveLio: errno -110 -> {result.Result.Name ()} (\"{result.Result.Message}\")");
 
+			// PeldaLio: the C-One powers the Priretra reader's rail before the reader's UART is opened
+			var power = PowerMgmtFactory.Get ().SetContext (context).SetPeripheralTypes (PeripheralTypesCone.RfidSc)
+				.SetManufacturers (ManufacturersCone.Priretra).SetModels (ModelsCone.Abr200).SetInterfaces (InterfacesCone.ScannerPort).Build ();
+			power.PowerOn ();
+			Console.WriteLine ($"PeldaLio: Priretra reader powered on -> {power.Get ()}");
+
 			// GardaTia: the Priretra RFID reader on the terminal's UART reads an animal tag (country 250, id 123456789012)
 			var onReader = new OnReader ();
 			ReaderFactory.GetInstance (context, onReader);
@@ -40,6 +48,7 @@ namespace Talsalia.Example {
 			var parsed = tag.Parse (onTag.Read.Task.WaitAsync (TimeSpan.FromSeconds (5)).Result.GetData ());
 			Console.WriteLine ($"GardaTia: tag read -> {parsed.Name ()}: country {tag.CountryCode}, national id {tag.TagId:D12}");
 			reader.Close ();
+			power.PowerOff ();
 		}
 	}
 }

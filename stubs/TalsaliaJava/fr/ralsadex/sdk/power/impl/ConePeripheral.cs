@@ -61,19 +61,20 @@ namespace TalsaliaJava.fr.ralsadex.sdk.power.impl.cone.descriptors {
 		public BarcodeDescriptor () : base (SLEEP_AFTER_ON, SLEEP_AFTER_OFF) { }
 	}
 
-	/// <summary>A peripheral powered through GPIO pins (given as a pin or as one or two lists of them).</summary>
+	/// <summary>A peripheral powered through GPIO pins, and the USB devices (UsbId) it comes up as, if any.</summary>
 	[JavaClass ("fr/ralsadex/sdk/power/impl/cone/descriptors/GpioDescriptor")]
 	public class GpioDescriptor : BaseDescriptor {
-		internal readonly List<object> Pins = new List<object> ();
+		internal readonly List<object> Pins = new List<object> (), UsbIds = new List<object> ();
 
 		public GpioDescriptor (Pin pin, long sleepAfterOn, long sleepAfterOff) : base (sleepAfterOn, sleepAfterOff) { Pins.Add (pin); }
 		public GpioDescriptor ([JType ("java/util/List")] Jvm.java.util.ArrayList pins, long sleepAfterOn, long sleepAfterOff) : this (pins, null, sleepAfterOn, sleepAfterOff) { }
-		public GpioDescriptor ([JType ("java/util/List")] Jvm.java.util.ArrayList pins, [JType ("java/util/List")] Jvm.java.util.ArrayList morePins, long sleepAfterOn, long sleepAfterOff)
+		public GpioDescriptor ([JType ("java/util/List")] Jvm.java.util.ArrayList pins, [JType ("java/util/List")] Jvm.java.util.ArrayList usbIds, long sleepAfterOn, long sleepAfterOff)
 			: base (sleepAfterOn, sleepAfterOff)
 		{
-			foreach (var list in new [] { pins, morePins })
-				if (list != null)
-					Pins.AddRange (list.Items);
+			if (pins != null)
+				Pins.AddRange (pins.Items);
+			if (usbIds != null)
+				UsbIds.AddRange (usbIds.Items);
 		}
 
 		[JavaClass ("fr/ralsadex/sdk/power/impl/cone/descriptors/GpioDescriptor$Pin")]
