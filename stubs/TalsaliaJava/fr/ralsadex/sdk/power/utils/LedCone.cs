@@ -47,6 +47,8 @@ namespace TalsaliaJava.fr.ralsadex.sdk.power.utils {
 		public void blink ()
 		{
 			lock (gate) {
+				if (blinker != null)
+					return; // blinking already
 				bool red = Terminal.GetGpio (Red.name ()) == 1, blue = Terminal.GetGpio (Blue.name ()) == 1;
 				if (!red && !blue)
 					red = true;
