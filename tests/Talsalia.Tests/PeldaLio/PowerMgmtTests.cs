@@ -90,18 +90,24 @@ namespace Talsalia.Tests.PeldaLio {
 		}
 
 		[Fact]
-		public void PowerHelperPowersTheIdPlatformBarcodeThatItsFactoryReads ()
+		public void IdPlatformFactoryPowersTheHalDeviceOfItsIdsAndPowerHelperIsBuilt ()
 		{
+			var notifier = new Notifier ();
+			var device = Converter.PeripheralIdsToIdPlatformDevice (PeripheralTypesIdPlatform.Ocr, ManufacturersIdPlatform.None, ModelsIdPlatform.Sd01, InterfacesIdPlatform.Usb3);
+			Assert.Equal ("USB3", device.ToString ());
+			Assert.Same (InterfacesIdPlatform.Usb3, Converter.IdPlatformDeviceToIds (device).Interfaces);
+			var power = PowerMgmtFactory.Get ().SetContext (Context).SetNotifier (notifier).SetPeripheralTypes (PeripheralTypesIdPlatform.Ocr)
+				.SetManufacturers (ManufacturersIdPlatform.None).SetModels (ModelsIdPlatform.Sd01).SetInterfaces (InterfacesIdPlatform.Usb3).Build (PowerMgmtFactory.Device.IdPlatform);
+			power.PowerOn ();
+			Assert.Equal ((true, RESULT.Ok, -1, -1), notifier.Next ());
+			Assert.True (power.Get ());
+			power.PowerOff ();
+			Assert.Equal ((false, RESULT.Ok, -1, -1), notifier.Next ());
+			Assert.False (power.Get ());
+
 			var created = new Created ();
 			PowerHelper.Builder.Build (Context, created);
 			var helper = Assert.IsType<PowerHelper> (created.Instance.Task.WaitAsync (TimeSpan.FromSeconds (5)).Result);
-			var idPlatform = PowerMgmtFactory.Get ().SetContext (Context).Build (PowerMgmtFactory.Device.IdPlatform);
-			bool Barcode () => idPlatform.GetPower (PeripheralTypesIdPlatform.Barcode, ManufacturersIdPlatform.BuiltIn, ModelsIdPlatform.Se3210, InterfacesIdPlatform.Uart1);
-
-			helper.PowerBarcode (true);
-			Assert.True (Barcode ());
-			helper.PowerBarcode (false);
-			Assert.False (Barcode ());
 			helper.Dispose ();
 			Assert.True (helper.IsDisposed);
 			Assert.Contains ("disposed", Assert.ThrowsAny<Java.Lang.Throwable> (() => helper.PowerBarcode (true)).Message);

@@ -1,18 +1,23 @@
 // Stand-in for the Talsalia SDK's Java jar (stubs/TalsaliaJava): fr.ralsadex.sdk.hdk.idplatform.IdPlatformDevice, a
-// device of the IdPlatform HAL. This part holds the power-management ids it stands for (powermgmt's Converter).
+// device of the IdPlatform HAL: its name on the HAL and its bus.
 using Jvm;
 
 namespace TalsaliaJava.fr.ralsadex.sdk.hdk.idplatform {
 	[JavaClass ("fr/ralsadex/sdk/hdk/idplatform/IdPlatformDevice")]
-	public partial class IdPlatformDevice : JObject {
-		internal readonly JObject PeripheralType, Manufacturer, Model, Interface;
+	public class IdPlatformDevice : JObject {
+		readonly string name;
+		readonly DeviceType type;
 
-		internal IdPlatformDevice (JObject peripheralType, JObject manufacturer, JObject model, JObject @interface)
+		public IdPlatformDevice (string name, DeviceType type)
 		{
-			PeripheralType = peripheralType;
-			Manufacturer = manufacturer;
-			Model = model;
-			Interface = @interface;
+			this.name = name;
+			this.type = type;
 		}
+
+		public string getName () => name;
+		public DeviceType getType () => type;
+		public override string toString () => name;
+		public override bool equals (object o) => o is IdPlatformDevice d && d.name == name && d.type == type;
+		public override int hashCode () => name?.GetHashCode () ?? 0;
 	}
 }

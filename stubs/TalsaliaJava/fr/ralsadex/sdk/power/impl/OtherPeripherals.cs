@@ -1,9 +1,13 @@
-// Stand-in for the Talsalia SDK's Java jar (stubs/TalsaliaJava): the power API's other peripheral enums, each
-// constant a power rail of the terminal named after it, with its Descriptor — fr.ralsadex.sdk.power.impl.cizi
-// (CiziPeripheral, descriptors.BarcodeDescriptor), impl.idplatform (IdPlatformPeripheral, descriptors.GenericDescriptor)
-// — and impl.dummy (DummyPeripheral.NO_OP, which powers nothing, and descriptors.NoOpDescriptor).
+// Stand-in for the Talsalia SDK's Java jar (stubs/TalsaliaJava): the power API's other peripheral enums, each constant
+// with its Descriptor — fr.ralsadex.sdk.power.impl.cizi (CiziPeripheral: a power rail of the terminal named after the
+// constant; descriptors.BarcodeDescriptor), impl.idplatform (IdPlatformPeripheral: powered through the IdPlatform HAL's
+// first device on the bus its descriptors.GenericDescriptor names, as HalController.powerDevice does: the barcode and
+// RFID readers on UART, the others on USB) and impl.dummy (DummyPeripheral.NO_OP, which powers nothing, and
+// descriptors.NoOpDescriptor).
 using Jvm;
 using Jvm.android.content;
+using TalsaliaJava.Device;
+using TalsaliaJava.fr.ralsadex.sdk.hdk.idplatform;
 using TalsaliaJava.fr.ralsadex.sdk.power.api;
 using TalsaliaJava.fr.ralsadex.sdk.power.api.peripheral;
 using TalsaliaJava.fr.ralsadex.sdk.power.impl.common;
@@ -43,21 +47,24 @@ namespace TalsaliaJava.fr.ralsadex.sdk.power.impl.cizi.descriptors {
 namespace TalsaliaJava.fr.ralsadex.sdk.power.impl.idplatform {
 	[JavaClass ("fr/ralsadex/sdk/power/impl/idplatform/IdPlatformPeripheral")]
 	public sealed class IdPlatformPeripheral : JEnum, Peripheral {
-		public static readonly IdPlatformPeripheral BARCODE = new IdPlatformPeripheral ();
-		public static readonly IdPlatformPeripheral FINGERPRINT = new IdPlatformPeripheral ();
-		public static readonly IdPlatformPeripheral OCR = new IdPlatformPeripheral ();
-		public static readonly IdPlatformPeripheral RFID = new IdPlatformPeripheral ();
-		public static readonly IdPlatformPeripheral SMARTCARD = new IdPlatformPeripheral ();
-		public static readonly IdPlatformPeripheral USB_HOST = new IdPlatformPeripheral ();
+		public static readonly IdPlatformPeripheral BARCODE = new IdPlatformPeripheral (DeviceType.UART);
+		public static readonly IdPlatformPeripheral FINGERPRINT = new IdPlatformPeripheral (DeviceType.USB);
+		public static readonly IdPlatformPeripheral OCR = new IdPlatformPeripheral (DeviceType.USB);
+		public static readonly IdPlatformPeripheral RFID = new IdPlatformPeripheral (DeviceType.UART);
+		public static readonly IdPlatformPeripheral SMARTCARD = new IdPlatformPeripheral (DeviceType.USB);
+		public static readonly IdPlatformPeripheral USB_HOST = new IdPlatformPeripheral (DeviceType.USB);
 
-		readonly BaseDescriptor descriptor = new descriptors.GenericDescriptor (null, 0, 0);
+		readonly descriptors.GenericDescriptor descriptor;
 
-		IdPlatformPeripheral () { }
+		IdPlatformPeripheral (DeviceType type) { descriptor = new descriptors.GenericDescriptor (type, 0, 0); }
+
+		/// <summary>The HAL device the peripheral is powered through.</summary>
+		internal string HalDevice => Terminal.FirstHalDevice (descriptor.Type);
 
 		[return: JType (Sig.Descriptor)]
 		public BaseDescriptor getDescriptor () => descriptor;
-		public void on (Context context) => PowerScheduler.Switch (context, name (), descriptor, true);
-		public void off (Context context) => PowerScheduler.Switch (context, name (), descriptor, false);
+		public void on (Context context) => PowerScheduler.Switch (context, Terminal.HalPowerLine (HalDevice), descriptor, true);
+		public void off (Context context) => PowerScheduler.Switch (context, Terminal.HalPowerLine (HalDevice), descriptor, false);
 		public void close () => descriptor.release ();
 		[return: JType (Sig.Peripheral)]
 		public IdPlatformPeripheral setSleepAfterPowerOn (long t) { descriptor.setSleepAfterPowerOn (t); return this; }
@@ -67,13 +74,12 @@ namespace TalsaliaJava.fr.ralsadex.sdk.power.impl.idplatform {
 }
 
 namespace TalsaliaJava.fr.ralsadex.sdk.power.impl.idplatform.descriptors {
-	/// <summary>A device of the IdPlatform HAL, by its kind (a DeviceType; the HAL itself is not modelled here).</summary>
+	/// <summary>A peripheral on a device of the IdPlatform HAL: the device's bus.</summary>
 	[JavaClass ("fr/ralsadex/sdk/power/impl/idplatform/descriptors/GenericDescriptor")]
 	public class GenericDescriptor : BaseDescriptor {
-		internal readonly JObject Type;
+		internal readonly DeviceType Type;
 
-		public GenericDescriptor ([JType ("fr/ralsadex/sdk/hdk/idplatform/DeviceType")] JObject type, long sleepAfterOn, long sleepAfterOff)
-			: base (sleepAfterOn, sleepAfterOff) { Type = type; }
+		public GenericDescriptor (DeviceType type, long sleepAfterOn, long sleepAfterOff) : base (sleepAfterOn, sleepAfterOff) { Type = type; }
 	}
 }
 

@@ -1,16 +1,19 @@
 // Stand-in for the Talsalia SDK's Java jar (stubs/TalsaliaJava): fr.ralsadex.sdk.powermgmt.idplatform — FactoryImpl
-// (the IdPlatform's PowerMgmt, FactoryImpl$1: a peripheral by its type, whatever its manufacturer, model and port, on
-// the rail of the IdPlatformPeripheral of that type), the IdPlatform identifiers, Converter (ids to the IdPlatform
-// HAL's IdPlatformDevice and back) and helper.PowerHelper (powers the IdPlatform's peripherals by kind; its Builder
-// hands it to an InstanceListener on the main thread).
+// (the IdPlatform's PowerMgmt, FactoryImpl$1: it powers the IdPlatform HAL's device that Converter gives for the ids,
+// whatever their manufacturer and model), the IdPlatform identifiers, Converter (ids to the HAL's IdPlatformDevice: the
+// device the interface names, UART1 for Uart1 and so on, or for the interface None the device the peripheral type's
+// IdPlatformPeripheral is powered through; and a device back to the interface id) and helper.PowerHelper (powers the
+// IdPlatformPeripherals by kind; its Builder hands it to an InstanceListener on the main thread).
 using System;
-using System.Collections.Generic;
+using System.Linq;
 using Jvm;
 using Jvm.android.content;
 using Jvm.android.os;
 using TalsaliaJava.Device;
 using TalsaliaJava.fr.ralsadex.sdk.hdk.idplatform;
+using TalsaliaJava.fr.ralsadex.sdk.power.impl.common;
 using TalsaliaJava.fr.ralsadex.sdk.power.impl.idplatform;
+using TalsaliaJava.fr.ralsadex.sdk.power.impl.idplatform.descriptors;
 using TalsaliaJava.fr.ralsadex.sdk.power.utils;
 using TalsaliaJava.fr.ralsadex.sdk.powermgmt.api;
 using TalsaliaJava.fr.ralsadex.sdk.powermgmt.idplatform.identifiers;
@@ -27,16 +30,31 @@ namespace TalsaliaJava.fr.ralsadex.sdk.powermgmt.idplatform {
 
 	[JavaClass ("fr/ralsadex/sdk/powermgmt/idplatform/FactoryImpl$1")]
 	public sealed class FactoryImpl_1 : PowerMgmtBase {
-		static readonly Ids[] known = {
-			new Ids (PeripheralTypesIdPlatform.Barcode, null, null, null, IdPlatformPeripheral.BARCODE),
-			new Ids (PeripheralTypesIdPlatform.FingerPrint, null, null, null, IdPlatformPeripheral.FINGERPRINT),
-			new Ids (PeripheralTypesIdPlatform.Ocr, null, null, null, IdPlatformPeripheral.OCR),
-			new Ids (PeripheralTypesIdPlatform.Rfid, null, null, null, IdPlatformPeripheral.RFID),
-			new Ids (PeripheralTypesIdPlatform.SmartCard, null, null, null, IdPlatformPeripheral.SMARTCARD),
-		};
-
 		internal FactoryImpl_1 () { }
-		internal override IEnumerable<Ids> Known => known;
+
+		/// <summary>The power line of the HAL device of these ids; null for ids that name none.</summary>
+		static string Line (JObject peripheralType, JObject manufacturer, JObject model, JObject interfaceType)
+			=> Terminal.HalPowerLine (Converter.peripheralIdsToIdPlatformDevice (peripheralType as PeripheralTypesIdPlatform, manufacturer as ManufacturersIdPlatform,
+				model as ModelsIdPlatform, interfaceType as InterfacesIdPlatform)?.getName ());
+
+		public override bool getPower ([JType (Names.PeripheralTypes)] JObject peripheralType, [JType (Names.Manufacturers)] JObject manufacturer,
+			[JType (Names.Models)] JObject model, [JType (Names.Interfaces)] JObject interfaceType)
+		{
+			var line = Line (peripheralType, manufacturer, model, interfaceType);
+			if (line == null)
+				return (bool) Call ("getWithInvalidParams", Names.Ids + ")Z", peripheralType, manufacturer, model, interfaceType);
+			return Terminal.GetGpio (line) == 1;
+		}
+
+		public override void setPower ([JType (Names.PeripheralTypes)] JObject peripheralType, [JType (Names.Manufacturers)] JObject manufacturer,
+			[JType (Names.Models)] JObject model, [JType (Names.Interfaces)] JObject interfaceType, bool powerValue)
+		{
+			var line = Line (peripheralType, manufacturer, model, interfaceType);
+			if (line == null)
+				Call ("invalidParams", Names.Ids + "Z)V", peripheralType, manufacturer, model, interfaceType, powerValue);
+			else
+				Notify (PowerScheduler.Result (() => PowerScheduler.Switch (getContext (), line, null, powerValue)), powerValue, -1, -1);
+		}
 	}
 }
 
@@ -94,14 +112,26 @@ namespace TalsaliaJava.fr.ralsadex.sdk.powermgmt.idplatform.identifiers {
 	public sealed class Converter : JObject {
 		Converter () { }
 
-		/// <summary>The ids the device stands for.</summary>
+		/// <summary>The ids of the device: the interface it is on (None when it is on no interface the ids name); the others None.</summary>
 		public static IdsHolder idPlatformDeviceToIds (IdPlatformDevice device)
-			=> device == null ? null : new IdsHolder (device.Manufacturer, device.PeripheralType, device.Model, device.Interface);
+			=> device == null ? null : new IdsHolder (ManufacturersIdPlatform.None, PeripheralTypesIdPlatform.None, ModelsIdPlatform.None,
+				JEnum.Values<InterfacesIdPlatform> ().FirstOrDefault (i => i.name ().ToUpperInvariant () == device.getName ()) ?? InterfacesIdPlatform.None);
 
-		/// <summary>The device of these ids; null for no peripheral type.</summary>
+		/// <summary>The HAL device of these ids: the one the interface names, or for the interface None the one the type's
+		/// IdPlatformPeripheral is powered through; null for no peripheral type.</summary>
 		public static IdPlatformDevice peripheralIdsToIdPlatformDevice (PeripheralTypesIdPlatform peripheralType, ManufacturersIdPlatform manufacturer,
 			ModelsIdPlatform model, InterfacesIdPlatform interfaceType)
-			=> peripheralType == null || peripheralType == PeripheralTypesIdPlatform.None ? null : new IdPlatformDevice (peripheralType, manufacturer, model, interfaceType);
+		{
+			if (peripheralType == null || peripheralType == PeripheralTypesIdPlatform.None)
+				return null;
+			if (interfaceType != null && interfaceType != InterfacesIdPlatform.None) {
+				var name = interfaceType.name ().ToUpperInvariant ();
+				return new IdPlatformDevice (name, JEnum.Values<DeviceType> ().First (t => name.StartsWith (t.name ())));
+			}
+			var peripheral = JEnum.Values<IdPlatformPeripheral> ().First (p => p.name () == peripheralType.name ().ToUpperInvariant ());
+			var type = ((GenericDescriptor) peripheral.getDescriptor ()).Type;
+			return new IdPlatformDevice (Terminal.FirstHalDevice (type), type);
+		}
 	}
 }
 
@@ -116,11 +146,11 @@ namespace TalsaliaJava.fr.ralsadex.sdk.powermgmt.idplatform.helper {
 		public bool isDisposed () => disposed;
 		public void dispose () => disposed = true;
 
-		/// <summary>Logs each IdPlatform peripheral with its power state.</summary>
+		/// <summary>Logs each IdPlatform peripheral with the HAL device it is powered through, and its power state.</summary>
 		public void displayDevices ()
 		{
 			foreach (var p in JEnum.Values<IdPlatformPeripheral> ())
-				Console.Error.WriteLine ($"I/PowerHelper: {p.name ()}: {(Terminal.GetGpio (p.name ()) == 1 ? "on" : "off")}");
+				Console.Error.WriteLine ($"I/PowerHelper: {p.name ()} on {p.HalDevice}: {(Terminal.GetGpio (Terminal.HalPowerLine (p.HalDevice)) == 1 ? "on" : "off")}");
 		}
 
 		public void powerBarcode (bool state) => Power (IdPlatformPeripheral.BARCODE, state);
