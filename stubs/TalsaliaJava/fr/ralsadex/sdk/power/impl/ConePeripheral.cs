@@ -107,22 +107,13 @@ namespace TalsaliaJava.fr.ralsadex.sdk.power.impl.cone.descriptors {
 
 		/// <summary>A device on the extension: the extension pin that powers it, and its USB ids (-1 when not told).</summary>
 		[JavaClass ("fr/ralsadex/sdk/power/impl/cone/descriptors/UsbGpioExtPortDescriptor$DeviceInfo")]
-		public sealed class DeviceInfo : JObject {
+		public sealed class DeviceInfo : TalsaliaJava.fr.ralsadex.sdk.utils.usb.UsbId {
 			readonly sbyte usbPin;
-			readonly int vid, pid;
 
-			public DeviceInfo (sbyte usbPin) : this (usbPin, -1, -1) { }
-			public DeviceInfo (sbyte usbPin, int vid, int pid)
-			{
-				this.usbPin = usbPin;
-				this.vid = vid;
-				this.pid = pid;
-			}
+			public DeviceInfo (sbyte usbPin) : this (usbPin, NOT_USB, NOT_USB) { }
+			public DeviceInfo (sbyte usbPin, int vid, int pid) : base (vid, pid) { this.usbPin = usbPin; }
 
 			public sbyte getUsbPin () => usbPin;
-			public int getVid () => vid;
-			public int getPid () => pid;
-			public bool isUsb () => vid >= 0 && pid >= 0;
 		}
 	}
 }
