@@ -26,6 +26,13 @@ namespace TalsaliaJava.Device {
 		public ISerialDevice Device { get; set; }
 		public bool IsOpen { get; private set; }
 		public int BaudRate { get; private set; }
+		public bool Rts { get; set; }
+		/// <summary>CTS, as the far side drives it.</summary>
+		public bool Cts { get; set; }
+		public bool HardwareFlowControl { get; set; }
+		public bool XonXoff { get; set; }
+		/// <summary>The latency timer (ms) the host set.</summary>
+		public byte Latency { get; set; } = 16;
 
 		// --- the host side ---
 
@@ -83,6 +90,29 @@ namespace TalsaliaJava.Device {
 			}
 		}
 
+		/// <summary>Waits up to timeoutMs for count bytes from the far side: how many came into buffer, or -1 once the port is closed.</summary>
+		public int Read (byte[] buffer, int count, int timeoutMs)
+		{
+			var end = Environment.TickCount64 + timeoutMs;
+			long left;
+			lock (gate) {
+				while (IsOpen && toHost.Count < count && (left = end - Environment.TickCount64) > 0)
+					Monitor.Wait (gate, (int) left);
+				if (!IsOpen)
+					return -1;
+				int n = 0;
+				while (n < count && toHost.Count > 0)
+					buffer [n++] = toHost.Dequeue ();
+				return n;
+			}
+		}
+
+		/// <summary>How many bytes from the far side wait to be read.</summary>
+		public int Pending { get { lock (gate) return toHost.Count; } }
+
+		/// <summary>Drops the bytes from the far side that wait to be read.</summary>
+		public void Flush () { lock (gate) toHost.Clear (); }
+
 		// --- the far side ---
 
 		/// <summary>Sends bytes to the host; they are lost while the host has not opened the port, as on a UART.</summary>
@@ -126,6 +156,9 @@ namespace TalsaliaJava.Device {
 			lock (ports)
 				return path != null && ports.TryGetValue (path, out var p) ? p : null;
 		}
+
+		/// <summary>The terminal's UARTs, by device path.</summary>
+		public static string[] Paths { get { lock (ports) return new List<string> (ports.Keys).ToArray (); } }
 
 		/// <summary>The port at path, added (as a loopback port, with no device) if the terminal had none.</summary>
 		public static SerialPort Add (string path)
