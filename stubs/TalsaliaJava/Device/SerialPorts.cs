@@ -144,10 +144,14 @@ namespace TalsaliaJava.Device {
 	public static class SerialPorts {
 		static readonly Dictionary<string, SerialPort> ports = new Dictionary<string, SerialPort> ();
 
+		/// <summary>The UART of the Everywhere serial device (com.ralsadex.sdk.utils.EveryWhereUtils' active port), a loopback port.</summary>
+		public const string EveryWhereUart = "/dev/ttyHSL2";
+
 		static SerialPorts ()
 		{
 			// the terminal's wiring: the Priretra RFID reader module on the UART that Defines.SerialDefines names
 			new PriretraReader (Add (PriretraReader.Port), firmware: "PRIRETRA FDX-B/HDX 1.1.25", serialNumber: "PR11250417", amplitude: 1850);
+			Add (EveryWhereUart);
 		}
 
 		/// <summary>The port at path, or null when the terminal has none.</summary>

@@ -8,12 +8,9 @@ using TalsaliaJava.Device;
 namespace TalsaliaJava.com.ralsadex.sdk.utils {
 	[JavaClass ("com/ralsadex/sdk/utils/EveryWhereUtils")]
 	public sealed partial class EveryWhereUtils : JObject {
-		/// <summary>The terminal's UART of the Everywhere serial device.</summary>
-		public const string Uart = "/dev/ttyHSL2";
-
 		static readonly EveryWhereUtils instance = new EveryWhereUtils ();
 
-		ActivableUartPort activableUartPort = new ActivableUartPort (SerialPorts.Add (Uart).Path);
+		ActivableUartPort activableUartPort = new ActivableUartPort (SerialPorts.EveryWhereUart);
 
 		EveryWhereUtils () { }
 
