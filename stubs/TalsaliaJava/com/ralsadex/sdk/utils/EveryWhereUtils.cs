@@ -1,9 +1,12 @@
-// Stand-in for the Talsalia SDK's Java jar (stubs/TalsaliaJava): com.ralsadex.sdk.utils.EveryWhereUtils (Kotlin: its
-// Companion gives the one instance), the utilities of the Everywhere terminals: the UART that is active for the
-// serial device (by default the terminal's Everywhere UART, a port of Device/SerialPorts), which an app opens.
+// Stand-in for the Talsalia SDK's Java jar (stubs/TalsaliaJava): com.ralsadex.sdk.utils.EveryWhereUtils, the SDK's
+// one-instance helper (EveryWhereUtils$Companion.getInstance) usable where no Context is at hand: power hands a
+// peripheral to the power API's PowerManager with the app's application Context; activableUartPort is the UART
+// active for the serial device (by default the terminal's Everywhere UART, a port of Device/SerialPorts), which an
+// app opens.
 using Jvm;
 using TalsaliaJava.com.ralsadex.cpcutilities.model.serial.port;
 using TalsaliaJava.Device;
+using TalsaliaJava.fr.ralsadex.sdk.power;
 
 namespace TalsaliaJava.com.ralsadex.sdk.utils {
 	[JavaClass ("com/ralsadex/sdk/utils/EveryWhereUtils")]
@@ -14,11 +17,16 @@ namespace TalsaliaJava.com.ralsadex.sdk.utils {
 
 		EveryWhereUtils () { }
 
+		public void power ([JType ("fr/ralsadex/sdk/power/api/peripheral/Peripheral")] JObject peripheral, bool value)
+			=> PowerManager.get ().power (Jvm.android.app.Application.Current, peripheral, value);
+
 		public ActivableUartPort getActivableUartPort () { lock (this) return activableUartPort; }
 		public void setActivableUartPort (ActivableUartPort port) { lock (this) activableUartPort = port; }
 
 		[JavaClass ("com/ralsadex/sdk/utils/EveryWhereUtils$Companion")]
 		public sealed class Companion : JObject {
+			Companion () { }
+
 			public static EveryWhereUtils getInstance () => instance;
 		}
 	}
