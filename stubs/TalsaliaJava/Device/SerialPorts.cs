@@ -140,9 +140,10 @@ namespace TalsaliaJava.Device {
 		}
 	}
 
-	/// <summary>The terminal's serial ports by device path, and what is wired to them.</summary>
+	/// <summary>The terminal's serial ports by device path (its UARTs, and the FTDI devices of its USB bus), and what is wired to them.</summary>
 	public static class SerialPorts {
 		static readonly Dictionary<string, SerialPort> ports = new Dictionary<string, SerialPort> ();
+		static readonly Dictionary<string, SerialPort> usbPorts = new Dictionary<string, SerialPort> ();
 
 		/// <summary>The UART of the Everywhere serial device (com.ralsadex.sdk.utils.EveryWhereUtils' active port), a loopback port.</summary>
 		public const string EveryWhereUart = "/dev/ttyHSL2";
@@ -152,6 +153,16 @@ namespace TalsaliaJava.Device {
 			// the terminal's wiring: the Priretra RFID reader module on the UART that Defines.SerialDefines names
 			new PriretraReader (Add (PriretraReader.Port), firmware: "PRIRETRA FDX-B/HDX 1.1.25", serialNumber: "PR11250417", amplitude: 1850);
 			Add (EveryWhereUart);
+		}
+
+		/// <summary>The serial port of an FTDI device of the USB bus, by its device name: a loopback port.</summary>
+		public static SerialPort OfUsb (string deviceName)
+		{
+			lock (usbPorts) {
+				if (!usbPorts.TryGetValue (deviceName, out var p))
+					usbPorts [deviceName] = p = new SerialPort (deviceName);
+				return p;
+			}
 		}
 
 		/// <summary>The port at path, or null when the terminal has none.</summary>

@@ -49,8 +49,8 @@ namespace TalsaliaJava.fr.ralsadex.sdk.serial {
 	public abstract class SerialPortCom : JObject {
 		SerialPort port;
 
-		/// <summary>The port that name opens, or null when there is none.</summary>
-		protected abstract SerialPort Find (string name);
+		/// <summary>The port that name opens: ERROR_OK, or the error code of why it cannot be opened.</summary>
+		protected abstract int Find (string name, out SerialPort port);
 
 		public abstract string[] listDevices ();
 
@@ -61,9 +61,9 @@ namespace TalsaliaJava.fr.ralsadex.sdk.serial {
 			lock (this) {
 				if (port != null)
 					return SerialCom.ERROR_ALREADY_OPENED;
-				var p = Find (name);
-				if (p == null)
-					return SerialCom.ERROR_OPEN;
+				int error = Find (name, out var p);
+				if (error != SerialCom.ERROR_OK)
+					return error;
 				if (!p.Open (baudRate))
 					return SerialCom.ERROR_ALREADY_OPENED;
 				port = p;

@@ -8,7 +8,7 @@ namespace TalsaliaJava.fr.ralsadex.sdk.serial.direct {
 	public class DirectSerial : SerialPortCom {
 		public DirectSerial () { }
 
-		protected override SerialPort Find (string name) => SerialPorts.Get (name);
+		protected override int Find (string name, out SerialPort port) => (port = SerialPorts.Get (name)) == null ? SerialCom.ERROR_OPEN : SerialCom.ERROR_OK;
 
 		public override string[] listDevices () => SerialPorts.Paths;
 	}
