@@ -14,6 +14,8 @@ using FR.Ralsadex.Service.Serial;
 using TalsaliaJava.Device;
 using Xunit;
 using RESULT = FR.Ralsadex.Sdk.Utils.Core.TalsaliaResult.RESULT;
+using SerialDefines = FR.Ralsadex.Sdk.Core.Defines.SerialDefines;
+using Usb = FR.Ralsadex.Sdk.Core.Defines.UsbDefines;
 
 namespace Talsalia.Tests.PeldaLio {
 	public class SerialTests {
@@ -130,6 +132,31 @@ namespace Talsalia.Tests.PeldaLio {
 			connector.Dispose ();
 			Assert.Same (connector, instance.Disposed.Task.WaitAsync (Wait).Result);
 			Assert.True (connector.IsDisposed);
+			Assert.False (far.IsOpen);
+		}
+
+		[Fact]
+		public void FtdiDeviceOfTheUsbBusIsListedAndOpensOnceGranted ()
+		{
+			const string Gsmr = SerialDefines.GsmrFtdiReaderPort;
+			var device = Terminal.AttachUsb (Usb.VidFtdi, Usb.PidFtdiExpansionPort, Gsmr);
+			var far = SerialPorts.OfUsb (device.getDeviceName ());
+			try {
+				var instance = new OnInstance ();
+				Assert.True (SerialFactory.GetInstance (App, SerialComType.Ftdi, instance));
+				var com = (ISerialCom) instance.Created.Task.WaitAsync (Wait).Result;
+				Assert.Contains (Gsmr, com.ListDevices ());
+				Assert.Equal (SerialCom.ErrorOpenSecurityException, com.Open (Gsmr, 115200));
+				Terminal.GrantUsbPermission (device);
+				Assert.Equal (SerialCom.ErrorOk, com.Open (Gsmr, 115200));
+				Assert.Equal (7, com.Send (Bytes ("AT+CSQ\r"), 7));
+				Assert.Equal ("AT+CSQ\r", Encoding.ASCII.GetString (far.Receive (5000)));
+				far.Send (Bytes ("+CSQ: 20,0"));
+				Assert.Equal ("+CSQ: 20,0", Received (com, 10));
+				com.Close ();
+			} finally {
+				Terminal.DetachUsb (device);
+			}
 			Assert.False (far.IsOpen);
 		}
 
