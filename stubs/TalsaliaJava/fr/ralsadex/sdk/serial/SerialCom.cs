@@ -6,7 +6,7 @@ using TalsaliaJava.Device;
 using RESULT = TalsaliaJava.fr.ralsadex.sdk.utils.core.TalsaliaResult.RESULT;
 
 namespace TalsaliaJava.fr.ralsadex.sdk.serial {
-	[JavaClass ("fr/ralsadex/sdk/serial/SerialCom")]
+	[JavaClass ("fr/ralsadex/sdk/serial/SerialCom", Interfaces = new [] { "java/io/Closeable" })]
 	public interface SerialCom {
 		public const int ERROR_OK = 0;
 		public const int ERROR_FAIL = -1;
