@@ -1,0 +1,85 @@
+// Stand-in for the Android framework's Java classes (part of stubs/Mono.Android): the app's Resources (the
+// terminal's display metrics, the raw resources the app is packaged with) and the PackageManager (the packages
+// installed on the terminal). The simulated terminal (stubs/TalsaliaJava/Device) sets its display and installs
+// its packages when the JVM loads it.
+using System.Collections.Generic;
+using Jvm.java.lang;
+
+namespace Jvm.android.content {
+	public abstract partial class Context {
+		public virtual res.Resources getResources () => res.Resources.getSystem ();
+		public virtual pm.PackageManager getPackageManager () => pm.PackageManager.Installed;
+	}
+}
+
+namespace Jvm.android.content.res {
+	[JavaClass ("android/content/res/Resources")]
+	public sealed class Resources : JObject {
+		static readonly Resources system = new Resources ();
+		static readonly Dictionary<int, byte[]> raw = new Dictionary<int, byte[]> ();
+
+		/// <summary>The terminal's display.</summary>
+		public static readonly util.DisplayMetrics Display = new util.DisplayMetrics ();
+
+		Resources () { }
+
+		public static Resources getSystem () => system;
+		public util.DisplayMetrics getDisplayMetrics () => Display;
+
+		/// <summary>A C# helper of the stand-in's Java side (no Java method): a raw resource the app is packaged with.</summary>
+		public static void AddRaw (int id, byte[] data) { lock (raw) raw [id] = data; }
+
+		public java.io.InputStream openRawResource (int id)
+		{
+			lock (raw)
+				if (raw.TryGetValue (id, out var data))
+					return new java.io.InputStream (new System.IO.MemoryStream (data, false));
+			throw new JavaThrown (new NotFoundException ("Resource ID #0x" + id.ToString ("x")));
+		}
+
+		[JavaClass ("android/content/res/Resources$NotFoundException")]
+		public sealed class NotFoundException : RuntimeException {
+			public NotFoundException (string name) : base (name) { }
+		}
+	}
+}
+
+namespace Jvm.android.util {
+	[JavaClass ("android/util/DisplayMetrics")]
+	public sealed class DisplayMetrics : JObject {
+		public const int DENSITY_DEFAULT = 160;
+		public float density;
+		public int densityDpi, widthPixels, heightPixels;
+	}
+}
+
+namespace Jvm.android.content.pm {
+	[JavaClass ("android/content/pm/PackageManager")]
+	public sealed class PackageManager : JObject {
+		internal static readonly PackageManager Installed = new PackageManager ();
+		static readonly HashSet<string> packages = new HashSet<string> ();
+
+		PackageManager () { }
+
+		/// <summary>A C# helper of the stand-in's Java side (no Java method): installs a package on the terminal.</summary>
+		public static void Install (string packageName) { lock (packages) packages.Add (packageName); }
+
+		public PackageInfo getPackageInfo (string packageName, int flags)
+		{
+			lock (packages)
+				if (packageName != null && packages.Contains (packageName))
+					return new PackageInfo { packageName = packageName };
+			throw new JavaThrown (new NameNotFoundException (packageName));
+		}
+
+		[JavaClass ("android/content/pm/PackageManager$NameNotFoundException")]
+		public sealed class NameNotFoundException : Exception {
+			public NameNotFoundException (string name) : base (name) { }
+		}
+	}
+
+	[JavaClass ("android/content/pm/PackageInfo")]
+	public sealed class PackageInfo : JObject {
+		public string packageName;
+	}
+}

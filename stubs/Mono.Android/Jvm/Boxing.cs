@@ -1,0 +1,55 @@
+// Stand-in for the Java class library (part of stubs/Mono.Android): java.lang's Comparable and the boxed
+// numbers (Number, Integer, Long, Double) that C# hands to Java as a Java.Lang.Object, compared, shown and
+// hashed as Java does.
+using System.Globalization;
+
+namespace Jvm.java.lang {
+	[JavaClass ("java/lang/Comparable")]
+	public interface Comparable { }
+
+	[JavaClass ("java/lang/Number")]
+	public abstract class Number : JObject {
+		public abstract long longValue ();
+		public abstract double doubleValue ();
+		public int intValue () => (int) longValue ();
+	}
+
+	[JavaClass ("java/lang/Integer")]
+	public sealed class Integer : Number, Comparable {
+		readonly int value;
+		public Integer (int value) { this.value = value; }
+		public static Integer valueOf (int i) => new Integer (i);
+		public override long longValue () => value;
+		public override double doubleValue () => value;
+		public int compareTo (object o) => value.CompareTo (((Integer) o).value);
+		public override bool equals (object o) => o is Integer i && i.value == value;
+		public override int hashCode () => value;
+		public override string toString () => value.ToString (CultureInfo.InvariantCulture);
+	}
+
+	[JavaClass ("java/lang/Long")]
+	public sealed class Long : Number, Comparable {
+		readonly long value;
+		public Long (long value) { this.value = value; }
+		public static Long valueOf (long l) => new Long (l);
+		public override long longValue () => value;
+		public override double doubleValue () => value;
+		public int compareTo (object o) => value.CompareTo (((Long) o).value);
+		public override bool equals (object o) => o is Long l && l.value == value;
+		public override int hashCode () => (int) (value ^ (value >>> 32));
+		public override string toString () => value.ToString (CultureInfo.InvariantCulture);
+	}
+
+	[JavaClass ("java/lang/Double")]
+	public sealed class Double : Number, Comparable {
+		readonly double value;
+		public Double (double value) { this.value = value; }
+		public static Double valueOf (double d) => new Double (d);
+		public override long longValue () => (long) value;
+		public override double doubleValue () => value;
+		public int compareTo (object o) => value.CompareTo (((Double) o).value);
+		public override bool equals (object o) => o is Double d && d.value.Equals (value);
+		public override int hashCode () => value.GetHashCode ();
+		public override string toString () => value % 1 == 0 && System.Math.Abs (value) < 1e7 ? value.ToString ("0.0", CultureInfo.InvariantCulture) : value.ToString ("R", CultureInfo.InvariantCulture);
+	}
+}
