@@ -143,6 +143,42 @@ namespace Talsalia.Tests.PelveLio {
 			Assert.Equal ("done", events.Next ());
 		});
 
+		sealed class Names : Java.Lang.Object, ITaskAction {
+			public string Seen = "";
+			public void Action (IAsyncRunnable p0) => Seen += p0.Name;
+		}
+
+		[Fact]
+		public void OneTaskCurrentTaskAndPauseAfterRunAloneUntilDisposed () => Run ("tasks alone", (service, events) => {
+			var a = new Job ("a");
+			service.Add (a);
+			service.Add (new Job ("b"));
+			service.Add (new Job ("c"));
+			var names = new Names ();
+			service.DoActionForAllPendingTasks (names);
+			Assert.Equal ("abc", names.Seen);
+
+			Assert.Same (RetCode.Ok, service.ExecuteOneTask ());
+			Assert.Equal ("before a", events.Next ());
+			Assert.Equal ("after a: a done", events.Next ());
+			Assert.Same (State.Idle, service.State);
+			Assert.Same (RetCode.Ok, service.ExecuteCurrent ());
+			Assert.Equal ("before a", events.Next ());
+			Assert.Equal ("after a: a done", events.Next ());
+			Assert.Same (RetCode.Ok, service.ExecuteAndPause ());
+			Assert.Equal ("before b", events.Next ());
+			Assert.Equal ("after b: b done", events.Next ());
+			Assert.Equal ("paused", events.Next ());
+			Assert.Same (RetCode.Ok, service.Resume ());
+			Assert.Equal ("before c", events.Next ());
+			Assert.Equal ("after c: c done", events.Next ());
+			Assert.Equal ("done", events.Next ());
+
+			service.Dispose ();
+			Assert.True (service.IsDisposed);
+			Assert.Same (RetCode.Error, service.Execute ());
+		});
+
 		[Fact]
 		public void ExpiredWatchdogAndCancelReachTheTaskAndStopTheQueue () => Run ("tasks cancel", (service, events) => {
 			var watched = new Job ("watched", finish: false, watchdog: 50);

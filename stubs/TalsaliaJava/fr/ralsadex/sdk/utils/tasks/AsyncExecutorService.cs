@@ -173,22 +173,16 @@ namespace TalsaliaJava.fr.ralsadex.sdk.utils.tasks {
 			task.Call ("run", "()V");
 		}
 
-		/// <summary>On the executor's thread: the running task ended.</summary>
+		/// <summary>On the executor's thread: the running task ended; the listener hears of it once the executor's state follows.</summary>
 		void Ended (JObject task, object param, bool cancelled)
 		{
 			JObject l;
+			string notify = null;
 			lock (gate) {
-				if (task != current || !running)
+				if (task != current || !running || disposed)
 					return;
 				running = false;
 				l = listener;
-			}
-			if (!cancelled)
-				l?.Call ("afterTask", "(" + Task + "Ljava/lang/Object;)V", task, param);
-			string notify = null;
-			lock (gate) {
-				if (disposed)
-					return;
 				if (cancelled) {
 					state = State.CANCELLED;
 					notify = "onCancelled";
@@ -203,6 +197,8 @@ namespace TalsaliaJava.fr.ralsadex.sdk.utils.tasks {
 				else
 					handler.sendEmptyMessage (MSG_NEXT);
 			}
+			if (!cancelled)
+				l?.Call ("afterTask", "(" + Task + "Ljava/lang/Object;)V", task, param);
 			if (notify != null)
 				l?.Call (notify, "()V");
 		}
