@@ -62,7 +62,9 @@ namespace TalsaliaJava.fr.ralsadex.sdk.utils.tasks {
 				if (cancelled || state == AsyncRunnable_State.RUNNING)
 					return;
 				state = AsyncRunnable_State.RUNNING;
-				handler = Looper.myLooper () is Looper l && handler?.getLooper () != l ? new Handler (l, this) : handler;
+				var looper = Looper.myLooper ();
+				if (looper != null && handler?.getLooper () != looper)
+					handler = new Handler (looper, this); // the watchdog reaches the task on the thread it runs on
 			}
 			try {
 				Call ("execute", "()V");
