@@ -99,7 +99,4 @@ namespace Jvm.java.io {
 		public StringReader (string s) { rest = s ?? throw new JavaThrown (new lang.NullPointerException ("s")); }
 		public override string ReadToEnd () { var r = rest; rest = ""; return r; }
 	}
-
-	[JavaClass ("java/io/Closeable")]
-	public interface Closeable { }
 }

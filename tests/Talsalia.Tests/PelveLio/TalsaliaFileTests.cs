@@ -71,7 +71,7 @@ namespace Talsalia.Tests.PelveLio {
 			var files = TalsaliaFile.GetWritableFilesDir (context);
 			Assert.True (files.Exists ());
 			Assert.StartsWith (external, files.AbsolutePath);
-			Assert.Contains (Jvm.android.content.Context.AppPackage, files.AbsolutePath);
+			Assert.Contains (Jvm.android.app.Application.Current.getPackageName (), files.AbsolutePath);
 
 			Assert.Equal ("android.intent.action.GET_CONTENT", TalsaliaFile.CreateGetContentIntent ().Action);
 		}

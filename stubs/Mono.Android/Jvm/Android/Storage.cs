@@ -39,10 +39,6 @@ namespace Jvm.android.os {
 
 namespace Jvm.android.content {
 	public abstract partial class Context {
-		/// <summary>The package of the app that the stand-in host runs.</summary>
-		public const string AppPackage = "com.talsalia.app";
-
-		public virtual string getPackageName () => AppPackage;
 		public virtual File getFilesDir () => Dir (os.Environment.getDataDirectory ().getPath (), "data", getPackageName (), "files");
 		public virtual File getCacheDir () => Dir (os.Environment.getDataDirectory ().getPath (), "data", getPackageName (), "cache");
 		public virtual File getExternalCacheDir () => Dir (os.Environment.getExternalStorageDirectory ().getPath (), "Android", "data", getPackageName (), "cache");
