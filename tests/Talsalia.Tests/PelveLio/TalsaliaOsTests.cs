@@ -12,16 +12,17 @@ namespace Talsalia.Tests.PelveLio {
 		{
 			var context = Android.App.Application.Context;
 			Assert.Equal (Build.SERIAL, TalsaliaOs.BuildSerial);
-			Assert.Equal (TalsaliaOs.ModelCone, Build.MODEL);
+			Assert.Equal ((TalsaliaOs.ModelCone, TalsaliaOs.ProductCone, 25, "user"), (Build.MODEL, Build.PRODUCT, Build.VERSION.SDK_INT, Build.TYPE));
 			Assert.True (TalsaliaOs.IsCone);
-			Assert.True (TalsaliaOs.IsConeK);
 			Assert.True (TalsaliaOs.IsConeGen2);
-			Assert.False (TalsaliaOs.IsConeM || TalsaliaOs.IsConeN || TalsaliaOs.IsConeGen1);
+			Assert.True (TalsaliaOs.IsConeN);
+			Assert.False (TalsaliaOs.IsConeGen1 || TalsaliaOs.IsConeK || TalsaliaOs.IsConeM);
 			Assert.False (TalsaliaOs.IsC5 || TalsaliaOs.IsC8 || TalsaliaOs.IsCizi || TalsaliaOs.IsCitEid || TalsaliaOs.IsIdPlatform || TalsaliaOs.IsIntrabet || TalsaliaOs.IsRobolectric);
 			Assert.False (TalsaliaOs.IsOsDebug);
 
 			Assert.Equal (Terminal.SystemServicePackage, TalsaliaOs.GetSystemServicePackage (context));
-			Assert.Null (TalsaliaOs.GetSystemServicePackage (context, "com.nowhere.service"));
+			Assert.Equal (Terminal.SystemServicePackage, TalsaliaOs.GetSystemServicePackage (context, "fr.ralsadex"));
+			Assert.Equal ("com.nowhere.service", TalsaliaOs.GetSystemServicePackage (context, "com.nowhere.service"));
 		}
 
 		[Fact]

@@ -1,14 +1,12 @@
-// Stand-in for the Android framework's Java classes (part of stubs/Mono.Android): the app's Resources (the
-// terminal's display metrics, the raw resources the app is packaged with) and the PackageManager (the packages
-// installed on the terminal). The simulated terminal (stubs/TalsaliaJava/Device) sets its display and installs
-// its packages when the JVM loads it.
+// Stand-in for the Android framework's Java classes (part of stubs/Mono.Android): the app's Resources, with the
+// terminal's display metrics (which the simulated terminal, stubs/TalsaliaJava/Device, sets when the JVM loads it)
+// and the raw resources the app is packaged with.
 using System.Collections.Generic;
 using Jvm.java.lang;
 
 namespace Jvm.android.content {
 	public abstract partial class Context {
 		public virtual res.Resources getResources () => res.Resources.getSystem ();
-		public virtual pm.PackageManager getPackageManager () => pm.PackageManager.Installed;
 	}
 }
 
@@ -50,36 +48,5 @@ namespace Jvm.android.util {
 		public const int DENSITY_DEFAULT = 160;
 		public float density;
 		public int densityDpi, widthPixels, heightPixels;
-	}
-}
-
-namespace Jvm.android.content.pm {
-	[JavaClass ("android/content/pm/PackageManager")]
-	public sealed class PackageManager : JObject {
-		internal static readonly PackageManager Installed = new PackageManager ();
-		static readonly HashSet<string> packages = new HashSet<string> ();
-
-		PackageManager () { }
-
-		/// <summary>A C# helper of the stand-in's Java side (no Java method): installs a package on the terminal.</summary>
-		public static void Install (string packageName) { lock (packages) packages.Add (packageName); }
-
-		public PackageInfo getPackageInfo (string packageName, int flags)
-		{
-			lock (packages)
-				if (packageName != null && packages.Contains (packageName))
-					return new PackageInfo { packageName = packageName };
-			throw new JavaThrown (new NameNotFoundException (packageName));
-		}
-
-		[JavaClass ("android/content/pm/PackageManager$NameNotFoundException")]
-		public sealed class NameNotFoundException : Exception {
-			public NameNotFoundException (string name) : base (name) { }
-		}
-	}
-
-	[JavaClass ("android/content/pm/PackageInfo")]
-	public sealed class PackageInfo : JObject {
-		public string packageName;
 	}
 }
