@@ -71,7 +71,7 @@ namespace Talsalia.Tests.PelveLio {
 		public void MetricsScaleByTheDisplayDensity ()
 		{
 			var context = Android.App.Application.Context;
-			var scale = Jvm.android.content.res.Resources.Display.densityDpi / 160f;
+			var scale = Jvm.android.content.res.Resources.getSystem ().getDisplayMetrics ().densityDpi / 160f;
 			Assert.Equal (10 * scale, TalsaliaMetrics.ConvertDpToPixel (10, context));
 			Assert.Equal (30 / scale, TalsaliaMetrics.ConvertPixelsToDp (30, context));
 		}

@@ -14,6 +14,7 @@ namespace Jvm.android.util {
 
 	[JavaClass ("android/util/DisplayMetrics")]
 	public class DisplayMetrics : JObject {
+		public const int DENSITY_DEFAULT = 160;
 		public float density;
 		public int densityDpi, widthPixels, heightPixels;
 		public DisplayMetrics () { }
@@ -23,7 +24,7 @@ namespace Jvm.android.util {
 namespace Jvm.android.content.res {
 	/// <summary>The app's resources: its strings by id (the framework's, and those an app package adds) and the display's metrics.</summary>
 	[JavaClass ("android/content/res/Resources")]
-	public class Resources : JObject {
+	public partial class Resources : JObject {
 		static readonly Resources current = new Resources ();
 		static readonly Dictionary<int, string> strings = new Dictionary<int, string> { [R.@string.ok] = "OK", [R.@string.cancel] = "Cancel" };
 		readonly util.DisplayMetrics metrics = new util.DisplayMetrics ();
@@ -240,8 +241,9 @@ namespace Jvm.android.widget {
 		public TextView (Context context, [JType ("android/util/AttributeSet")] JObject attrs) : base (context) { }
 
 		[return: JType ("java/lang/CharSequence")]
-		public object getText () => text;
-		public void setText ([JType ("java/lang/CharSequence")] object text) => this.text = text ?? "";
+		public object getText () { lock (this) return text; }
+		public void setText ([JType ("java/lang/CharSequence")] object text) { lock (this) this.text = text ?? ""; }
+		public void append ([JType ("java/lang/CharSequence")] object text) { lock (this) this.text = this.text + text?.ToString (); }
 	}
 
 	[JavaClass ("android/widget/Button")]

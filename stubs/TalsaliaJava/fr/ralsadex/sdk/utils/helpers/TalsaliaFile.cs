@@ -83,7 +83,7 @@ namespace TalsaliaJava.fr.ralsadex.sdk.utils.helpers {
 				var m = new MemoryStream ();
 				s.CopyTo (m);
 				return m.ToArray ();
-			} catch (JavaThrown e) when (e.Throwable is Jvm.android.content.res.Resources.NotFoundException) {
+			} catch (JavaThrown e) when (e.Throwable is Jvm.android.content.res.Resources_NotFoundException) {
 				return null;
 			}
 		}
