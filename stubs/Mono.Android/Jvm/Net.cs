@@ -1,5 +1,5 @@
 // Stand-in for the Java class library (part of stubs/Mono.Android): java.net's URL and HttpURLConnection over
-// .NET's HttpClient (a real HTTP exchange), java.io.OutputStream, and the I/O exceptions they throw.
+// .NET's HttpClient (a real HTTP exchange), java.io.OutputStream, and the network exceptions they throw.
 using System;
 using System.Collections.Generic;
 using System.Net.Http;
@@ -7,16 +7,6 @@ using System.Net.Sockets;
 using Jvm.java.io;
 
 namespace Jvm.java.io {
-	[JavaClass ("java/io/IOException")]
-	public class IOException : lang.Exception {
-		public IOException (string message) : base (message) { }
-	}
-
-	[JavaClass ("java/io/FileNotFoundException")]
-	public class FileNotFoundException : IOException {
-		public FileNotFoundException (string message) : base (message) { }
-	}
-
 	/// <summary>A Java OutputStream over a .NET stream.</summary>
 	[JavaClass ("java/io/OutputStream")]
 	public class OutputStream : JObject {
