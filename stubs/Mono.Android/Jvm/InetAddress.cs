@@ -9,11 +9,6 @@ namespace Jvm.java.io {
 }
 
 namespace Jvm.java.net {
-	[JavaClass ("java/net/UnknownHostException")]
-	public class UnknownHostException : java.lang.Exception {
-		public UnknownHostException (string message) : base (message) { }
-	}
-
 	[JavaClass ("java/net/InetAddress")]
 	public class InetAddress : JObject {
 		readonly IPAddress address;

@@ -19,8 +19,15 @@ namespace Android.Net.Wifi {
 			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
 		}
 
+		static IntPtr SSID_jfieldId;
+
 		[Register ("SSID")]
 		public string Ssid {
+			get {
+				if (SSID_jfieldId == IntPtr.Zero)
+					SSID_jfieldId = JNIEnv.GetFieldID (_members.JniPeerType.PeerReference.Handle, "SSID", "Ljava/lang/String;");
+				return JNIEnv.GetString (JNIEnv.GetObjectField (Handle, SSID_jfieldId), JniHandleOwnership.TransferLocalRef);
+			}
 			set {
 				IntPtr native_value = JNIEnv.NewString (value);
 				try {

@@ -1,6 +1,7 @@
 // Stand-in for Xamarin.Android's Mono.Android.dll (stubs/Mono.Android): Android.Net.Wifi.WifiManager's saved networks
-// (AddNetwork, EnableNetwork) and Context.WifiService, its system service name.
+// (AddNetwork, EnableNetwork, ConfiguredNetworks) and Context.WifiService, its system service name.
 using System;
+using System.Collections.Generic;
 using Android.Runtime;
 using Java.Interop;
 
@@ -24,6 +25,11 @@ namespace Android.Net.Wifi {
 			__args [0] = new JniArgumentValue (netId);
 			__args [1] = new JniArgumentValue (attemptConnect);
 			return _members.InstanceMethods.InvokeVirtualBooleanMethod ("enableNetwork.(IZ)Z", this, __args);
+		}
+
+		public virtual unsafe IList<WifiConfiguration> ConfiguredNetworks {
+			[Register ("getConfiguredNetworks", "()Ljava/util/List;", "")]
+			get => JavaList<WifiConfiguration>.FromJniHandle (_members.InstanceMethods.InvokeVirtualObjectMethod ("getConfiguredNetworks.()Ljava/util/List;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 	}
 }

@@ -1,37 +1,59 @@
 // Stand-in for the terminal's Android framework (stubs/TalsaliaJava): android.net.wifi's WifiManager (system
-// service "wifi") and WifiConfiguration — the least the Wi-Fi static IP jobs need. The terminal keeps its
-// configured networks (Device/Terminal.Network.cs); the manager stores copies of what an app adds or updates.
+// service "wifi") and WifiConfiguration. The terminal keeps its Wi-Fi state and configured networks
+// (Device/Terminal.Network.cs); the manager hands out copies of them and stores what an app adds or updates.
 using System.Linq;
 using Jvm;
+using Jvm.java.util;
 using TalsaliaJava.Device;
 
 namespace TalsaliaJava.android.net.wifi {
 	/// <summary>A Wi-Fi network's configuration; the terminal keeps its configured networks as these (partial: other parts add their fields).</summary>
 	[JavaClass ("android/net/wifi/WifiConfiguration")]
 	public partial class WifiConfiguration : JObject {
-		public int networkId = -1;
-		public string SSID;
+		/// <summary>Status values: the network in use, one the terminal will not join, one it may join.</summary>
+		public const int CURRENT = 0, DISABLED = 1, ENABLED = 2;
+
+		public int networkId = -1, status = ENABLED;
+		public string SSID, preSharedKey;
 
 		public WifiConfiguration () { }
 
 		/// <summary>A copy of this configuration with every field (a C# helper, no Java method).</summary>
 		public WifiConfiguration Copy () => (WifiConfiguration) MemberwiseClone ();
 
-		public override string toString () => $"ID: {networkId} SSID: {SSID}";
+		public override string toString () => $"ID: {networkId} SSID: {SSID} status: {status}";
 	}
 
 	[JavaClass ("android/net/wifi/WifiManager")]
 	public sealed class WifiManager : JObject {
 		internal WifiManager () { }
 
-		/// <summary>Stores a copy of config as a new network: its network id, or -1.</summary>
+		public bool setWifiEnabled (bool enabled)
+		{
+			Terminal.WifiEnabled = enabled;
+			return true;
+		}
+
+		[return: JType ("java/util/List")]
+		public ArrayList getConfiguredNetworks ()
+		{
+			var list = new ArrayList ();
+			lock (Terminal.WifiNetworks)
+				foreach (var c in Terminal.WifiNetworks)
+					list.add (c.Copy ());
+			return list;
+		}
+
+		/// <summary>Stores config as a new network (or over the network of the same SSID): its network id, or -1.</summary>
 		public int addNetwork (WifiConfiguration config)
 		{
 			if (config?.SSID == null)
 				return -1;
 			lock (Terminal.WifiNetworks) {
+				var same = Terminal.WifiNetworks.FirstOrDefault (c => c.SSID == config.SSID);
 				var copy = config.Copy ();
-				copy.networkId = Terminal.WifiNetworks.Select (c => c.networkId + 1).DefaultIfEmpty (0).Max ();
+				copy.networkId = same?.networkId ?? Terminal.WifiNetworks.Select (c => c.networkId + 1).DefaultIfEmpty (0).Max ();
+				Terminal.WifiNetworks.Remove (same);
 				Terminal.WifiNetworks.Add (copy);
 				return copy.networkId;
 			}
@@ -49,14 +71,33 @@ namespace TalsaliaJava.android.net.wifi {
 			}
 		}
 
+		public bool removeNetwork (int netId)
+		{
+			lock (Terminal.WifiNetworks)
+				return Terminal.WifiNetworks.RemoveAll (c => c.networkId == netId) > 0;
+		}
+
 		/// <summary>Lets the terminal join the network; attemptConnect connects to it.</summary>
 		public bool enableNetwork (int netId, bool attemptConnect)
 		{
 			lock (Terminal.WifiNetworks) {
-				if (!Terminal.WifiNetworks.Exists (c => c.networkId == netId))
+				var n = Terminal.WifiNetworks.FirstOrDefault (c => c.networkId == netId);
+				if (n == null)
 					return false;
+				n.status = WifiConfiguration.ENABLED;
 				if (attemptConnect)
 					Terminal.WifiConnectedId = netId;
+				return true;
+			}
+		}
+
+		public bool disableNetwork (int netId)
+		{
+			lock (Terminal.WifiNetworks) {
+				var n = Terminal.WifiNetworks.FirstOrDefault (c => c.networkId == netId);
+				if (n == null)
+					return false;
+				n.status = WifiConfiguration.DISABLED;
 				return true;
 			}
 		}
