@@ -9,7 +9,7 @@ using TalsaliaJava.Device;
 using TalsaliaJava.fr.ralsadex.service.serial;
 
 namespace TalsaliaJava.fr.ralsadex.sdk.serial.direct {
-	[JavaClass ("fr/ralsadex/sdk/serial/direct/ServiceConnector", Interfaces = new [] { "fr/ralsadex/sdk/serial/SerialCom", "android/content/ServiceConnection" })]
+	[JavaClass ("fr/ralsadex/sdk/serial/direct/ServiceConnector", Interfaces = new [] { "fr/ralsadex/sdk/serial/SerialCom", "android/content/ServiceConnection", "fr/ralsadex/sdk/utils/io/Disposable" })]
 	public class ServiceConnector : JObject {
 		readonly JObject listener;
 		Context context;
