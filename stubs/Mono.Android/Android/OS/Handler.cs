@@ -36,11 +36,6 @@ namespace Android.OS {
 			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 		}
 
-		public unsafe Looper Looper {
-			[Register ("getLooper", "()Landroid/os/Looper;", "")]
-			get => GetObject<Looper> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getLooper.()Landroid/os/Looper;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
-		}
-
 		[Register ("android/os/Handler$Callback", "", "Android.OS.Handler/ICallbackInvoker")]
 		public interface ICallback : IJavaObject { }
 	}

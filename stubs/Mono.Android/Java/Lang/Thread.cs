@@ -16,10 +16,5 @@ namespace Java.Lang {
 
 		[Register ("start", "()V", "")]
 		public virtual unsafe void Start () => _members.InstanceMethods.InvokeVirtualVoidMethod ("start.()V", this, null);
-
-		public unsafe string Name {
-			[Register ("getName", "()Ljava/lang/String;", "")]
-			get => JNIEnv.GetString (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getName.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
-		}
 	}
 }

@@ -135,20 +135,14 @@ namespace Jvm.android.content {
 		public ComponentName getComponent () => component;
 		public Intent setComponent (ComponentName component) { this.component = component; return this; }
 		public Intent setClassName (string packageName, string className) => setComponent (new ComponentName (packageName, className));
-		public int getFlags () => flags;
-		public Intent setFlags (int flags) { this.flags = flags; return this; }
 		public Intent addFlags (int flags) { this.flags |= flags; return this; }
 
-		public Bundle getExtras () => extras == null ? null : new Bundle (extras);
-		public bool hasExtra (string name) => extras != null && extras.containsKey (name);
 		Intent Put (string name, object value) { (extras ??= new Bundle ()).Put (name, value); return this; }
 		public Intent putExtra (string name, string value) => Put (name, value);
 		public Intent putExtra (string name, int value) => Put (name, value);
-		public Intent putExtra (string name, long value) => Put (name, value);
 		public Intent putExtra (string name, bool value) => Put (name, value);
 		public string getStringExtra (string name) => extras?.getString (name);
 		public int getIntExtra (string name, int defaultValue) => extras == null ? defaultValue : extras.getInt (name, defaultValue);
-		public long getLongExtra (string name, long defaultValue) => extras == null ? defaultValue : extras.getLong (name, defaultValue);
 		public bool getBooleanExtra (string name, bool defaultValue) => extras == null ? defaultValue : extras.getBoolean (name, defaultValue);
 
 		public override string toString ()
@@ -167,11 +161,8 @@ namespace Jvm.android.os {
 		T Get<T> (string key, T defaultValue) { lock (map) return map.TryGetValue (key, out var v) && v is T t ? t : defaultValue; }
 
 		public int size () { lock (map) return map.Count; }
-		public bool isEmpty () => size () == 0;
 		public bool containsKey (string key) { lock (map) return map.ContainsKey (key); }
 		public object get (string key) => Get<object> (key, null);
-		public void remove (string key) { lock (map) map.Remove (key); }
-		public void clear () { lock (map) map.Clear (); }
 		[return: JType ("java/util/Set")]
 		public java.util.HashSet keySet () { var s = new java.util.HashSet (); lock (map) foreach (var k in map.Keys) s.add (k); return s; }
 
@@ -223,9 +214,6 @@ namespace Jvm.android.os {
 
 		[return: JType ("android/os/IInterface")]
 		public JObject queryLocalInterface (string descriptor) => descriptor == this.descriptor ? owner : null;
-		public string getInterfaceDescriptor () => descriptor;
-		public bool pingBinder () => true;
-		public bool isBinderAlive () => true;
 	}
 
 	/// <summary>The terminal's identity: the simulated terminal (stubs/TalsaliaJava/Device) sets it when the JVM loads it.</summary>
@@ -252,7 +240,6 @@ namespace Jvm.java.util {
 		public System.Collections.Generic.List<object> Items { get; } = new System.Collections.Generic.List<object> ();
 		public HashSet () { }
 		public int size () => Items.Count;
-		public bool contains (object o) => Items.Contains (o);
 		public bool add (object e) { if (Items.Contains (e)) return false; Items.Add (e); return true; }
 	}
 }

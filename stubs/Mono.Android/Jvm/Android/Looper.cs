@@ -1,6 +1,6 @@
 // Stand-in for the Android framework's Java classes (part of stubs/Mono.Android): java.lang.Thread and
 // android.os's Looper, Handler, Message and HandlerThread, on real threads: a Looper runs its thread's
-// message queue in time order and hands each message to its Handler (a Runnable's run, the Handler's
+// message queue in time order and hands each message to its Handler (a posted action, the Handler's
 // Callback, then the Handler's own handleMessage, which reaches a C# override).
 using System;
 using System.Collections.Generic;
@@ -17,7 +17,6 @@ namespace Jvm.java.lang {
 
 		public Thread () : this (null, "Thread") { }
 		public Thread (string name) : this (null, name) { }
-		public Thread ([JType ("java/lang/Runnable")] JObject target) : this (target, "Thread") { }
 		public Thread ([JType ("java/lang/Runnable")] JObject target, string name)
 		{
 			this.target = target;
@@ -32,10 +31,8 @@ namespace Jvm.java.lang {
 
 		public virtual void run () => target?.Call ("run", "()V");
 		public void start () => thread.Start ();
-		public string getName () => thread.Name;
 		public bool isAlive () => thread.IsAlive;
 		public void join () => thread.Join ();
-		public void interrupt () => thread.Interrupt ();
 	}
 }
 
@@ -138,26 +135,11 @@ namespace Jvm.android.os {
 				queue.RemoveAll (match);
 		}
 
-		internal bool Has (Predicate<Message> match)
-		{
-			lock (queue)
-				return queue.Exists (match);
-		}
-
 		public void quit ()
 		{
 			lock (queue) {
 				quitting = true;
 				queue.Clear ();
-				Monitor.PulseAll (queue);
-			}
-		}
-
-		/// <summary>Delivers the messages already due, then stops.</summary>
-		public void quitSafely ()
-		{
-			lock (queue) {
-				quitting = true;
 				Monitor.PulseAll (queue);
 			}
 		}
@@ -173,16 +155,9 @@ namespace Jvm.android.os {
 
 		public Message () { }
 
-		public static Message obtain () => new Message ();
-		public static Message obtain (Handler h) => new Message { target = h };
-		public static Message obtain (Handler h, int what) => new Message { target = h, what = what };
 		public static Message obtain (Handler h, int what, object obj) => new Message { target = h, what = what, obj = obj };
 		public static Message obtain (Handler h, int what, int arg1, int arg2, object obj) => new Message { target = h, what = what, arg1 = arg1, arg2 = arg2, obj = obj };
 
-		public Handler getTarget () => target;
-		public void setTarget (Handler h) => target = h;
-		[return: JType ("java/lang/Runnable")]
-		public JObject getCallback () => callback;
 		public void sendToTarget () => target.sendMessage (this);
 	}
 
@@ -196,7 +171,6 @@ namespace Jvm.android.os {
 
 		public Handler () : this (Looper.myLooper (), null) { }
 		public Handler (Looper looper) : this (looper, null) { }
-		public Handler ([JType ("android/os/Handler$Callback")] JObject callback) : this (Looper.myLooper (), callback) { }
 		public Handler (Looper looper, [JType ("android/os/Handler$Callback")] JObject callback)
 		{
 			this.looper = looper ?? throw new JavaThrown (new RuntimeException ($"Can't create handler inside thread {System.Threading.Thread.CurrentThread.Name} that has not called Looper.prepare()"));
@@ -215,10 +189,6 @@ namespace Jvm.android.os {
 				Call ("handleMessage", "(Landroid/os/Message;)V", msg);
 		}
 
-		public bool post ([JType ("java/lang/Runnable")] JObject r) => postDelayed (r, 0);
-		public bool postDelayed ([JType ("java/lang/Runnable")] JObject r, long delayMillis) => sendMessageDelayed (new Message { callback = r }, delayMillis);
-		public void removeCallbacks ([JType ("java/lang/Runnable")] JObject r) => looper.Remove (m => m.target == this && m.callback == r);
-
 		/// <summary>A C# helper of the stand-in's Java side (no Java method): runs action on this Handler's thread.</summary>
 		public bool Post (Action action, long delayMillis = 0) => sendMessageDelayed (new Message { callback = new Task (action) }, delayMillis);
 
@@ -229,13 +199,8 @@ namespace Jvm.android.os {
 			return looper.Enqueue (msg, delayMillis);
 		}
 		public bool sendEmptyMessage (int what) => sendMessage (new Message { what = what });
-		public bool sendEmptyMessageDelayed (int what, long delayMillis) => sendMessageDelayed (new Message { what = what }, delayMillis);
 		public void removeMessages (int what) => looper.Remove (m => m.target == this && m.callback == null && m.what == what);
-		public bool hasMessages (int what) => looper.Has (m => m.target == this && m.callback == null && m.what == what);
-		public void removeCallbacksAndMessages (object token) => looper.Remove (m => m.target == this && (token == null || m.obj == token));
 
-		public Message obtainMessage () => Message.obtain (this);
-		public Message obtainMessage (int what) => Message.obtain (this, what);
 		public Message obtainMessage (int what, object obj) => Message.obtain (this, what, obj);
 		public Message obtainMessage (int what, int arg1, int arg2, object obj) => Message.obtain (this, what, arg1, arg2, obj);
 
@@ -253,7 +218,6 @@ namespace Jvm.android.os {
 		Looper looper;
 
 		public HandlerThread (string name) : base (name) { }
-		public HandlerThread (string name, int priority) : base (name) { }
 
 		public override void run ()
 		{
@@ -279,13 +243,6 @@ namespace Jvm.android.os {
 		{
 			var l = getLooper ();
 			l?.quit ();
-			return l != null;
-		}
-
-		public bool quitSafely ()
-		{
-			var l = getLooper ();
-			l?.quitSafely ();
 			return l != null;
 		}
 	}
