@@ -90,8 +90,14 @@ namespace Jvm {
 			foreach (var c in Type.GetConstructors (BindingFlags.Public | BindingFlags.Instance)) {
 				var ci = c;
 				var ps = ci.GetParameters ();
+				string sig;
+				try {
+					sig = ci.GetCustomAttribute<SigAttribute> ()?.Signature ?? Sig (ps, typeof (void), null);
+				} catch (NotSupportedException) {
+					continue; // a constructor for C# callers only
+				}
 				Add (new JMethod {
-					Name = "<init>", Signature = ci.GetCustomAttribute<SigAttribute> ()?.Signature ?? Sig (ps, typeof (void), null),
+					Name = "<init>", Signature = sig,
 					Body = (self, args) => Invoke (() => ci.Invoke (Coerce (args, ps))),
 				});
 			}

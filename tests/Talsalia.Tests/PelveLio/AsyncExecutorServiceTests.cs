@@ -12,17 +12,18 @@ namespace Talsalia.Tests.PelveLio {
 		/// <summary>An app's task: ends at once with "name done" unless told to wait; may start a watchdog.</summary>
 		sealed class Job : AsyncRunnableTask {
 			readonly string name;
-			readonly bool finish;
+			readonly bool finish, fail;
 			readonly long watchdog;
 			public readonly ManualResetEventSlim Started = new ManualResetEventSlim ();
 			public string RanOn, TimeoutParam, CancelParam;
 			public int TimeoutResId;
 
-			public Job (string name, bool finish = true, long watchdog = 0)
+			public Job (string name, bool finish = true, long watchdog = 0, bool fail = false)
 			{
 				this.name = name;
 				this.finish = finish;
 				this.watchdog = watchdog;
+				this.fail = fail;
 			}
 
 			public override string Name => name;
@@ -33,6 +34,8 @@ namespace Talsalia.Tests.PelveLio {
 				if (watchdog > 0)
 					SetWatchdog (watchdog, name + " timed out", 42);
 				Started.Set ();
+				if (fail)
+					throw new InvalidOperationException (name + " failed");
 				if (finish)
 					OnDone (name + " done");
 			}
@@ -201,6 +204,23 @@ namespace Talsalia.Tests.PelveLio {
 			Assert.Equal ("cancelled", events.Next ());
 			Assert.Equal ("none", held.CancelParam);
 			Assert.True (held.IsCancelled);
+		});
+
+		[Fact]
+		public void TaskThatThrowsIsCancelledAndTheQueueGoesOn () => Run ("tasks throw", (service, events) => {
+			var failing = new Job ("failing", fail: true);
+			service.Add (failing);
+			Assert.Same (RetCode.Ok, service.Execute ());
+			Assert.Equal ("before failing", events.Next ());
+			Assert.Equal ("cancelled", events.Next ());
+			Assert.Contains ("failing failed", failing.CancelParam);
+			Assert.Same (State.Cancelled, failing.State);
+
+			service.Add (new Job ("next"));
+			Assert.Same (RetCode.Ok, service.Execute ());
+			Assert.Equal ("before next", events.Next ());
+			Assert.Equal ("after next: next done", events.Next ());
+			Assert.Equal ("done", events.Next ());
 		});
 	}
 }
