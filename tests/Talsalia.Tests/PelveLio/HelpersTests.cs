@@ -49,6 +49,31 @@ namespace Talsalia.Tests.PelveLio {
 		}
 
 		[Fact]
+		public void DatePatternLettersGiveWhatSimpleDateFormatGives ()
+		{
+			var culture = CultureInfo.CurrentCulture;
+			CultureInfo.CurrentCulture = CultureInfo.GetCultureInfo ("en-US"); // the terminal's default locale
+			try {
+				// Tuesday 14 November 2023, 00:05:03.007, and Sunday 31 December 2023 at noon, on the terminal's clock
+				DateTimeOffset Local (DateTime t) => new DateTimeOffset (t, TimeZoneInfo.Local.GetUtcOffset (t));
+				var night = Local (new DateTime (2023, 11, 14, 0, 5, 3, 7));
+				long ms = night.ToUnixTimeMilliseconds (), noon = Local (new DateTime (2023, 12, 31, 12, 0, 0)).ToUnixTimeMilliseconds ();
+				Assert.Equal ("14", TalsaliaDate.TimestampToDate (ms, "d"));
+				Assert.Equal ("0", TalsaliaDate.TimestampToDate (ms, "H"));
+				Assert.Equal ("24 0 12 AM 318 46 3 2 2 AD", TalsaliaDate.TimestampToDate (ms, "k K h a D w W u F G"));
+				Assert.Equal ("Tuesday Tue November Nov 11 02023 23 7 0007", TalsaliaDate.TimestampToDate (ms, "EEEE E MMMMM MMM M yyyyy yy S SSSS"));
+				Assert.Equal ("12 0 365 1 2024 6 7 5", TalsaliaDate.TimestampToDate (noon, "k K D w YYYY W u F"));
+				Assert.Equal ("o'clock '00'", TalsaliaDate.TimestampToDate (ms, "'o''clock' ''HH''"));
+				var zzz = night.ToString ("zzz"); // .NET's "+01:00"
+				Assert.Equal (zzz.Replace (":", ""), TalsaliaDate.TimestampToDate (ms, "Z"));
+				Assert.Equal (night.Offset == TimeSpan.Zero ? "Z Z" : zzz [..3] + " " + zzz, TalsaliaDate.TimestampToDate (ms, "X XXX"));
+				Assert.Matches ("^(UTC|GMT[+-]\\d\\d:\\d\\d)$", TalsaliaDate.TimestampToDate (ms, "z"));
+			} finally {
+				CultureInfo.CurrentCulture = culture;
+			}
+		}
+
+		[Fact]
 		public void RangeClampsExtendsAndIntersects ()
 		{
 			var r = Range.Create (3, 9);
