@@ -1,7 +1,8 @@
 // Stand-in for the terminal (stubs/TalsaliaJava/Device): the simulated terminal's networks — Wi-Fi (on/off, its
 // configured networks, the one it joined), Ethernet (an interface that is plugged or not, on/off, and the
-// configuration its Ethernet service keeps), mobile data and the telephony APN table. It registers the system
-// services "wifi" (android.net.wifi.WifiManager) and "ethernet" (the hidden android.net.ethernet.EthernetManager).
+// configuration its Ethernet service keeps), mobile data and the telephony APN table, whose current APNs are those of
+// the SIM's operator (208 10). It registers the system services "wifi" (android.net.wifi.WifiManager) and "ethernet"
+// (the hidden android.net.ethernet.EthernetManager).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -72,6 +73,8 @@ namespace TalsaliaJava.Device {
 			public bool Current;
 		}
 
+		/// <summary>The numeric (mcc + mnc) of the SIM's operator: the APNs of that operator are the current ones.</summary>
+		public const string SimOperator = "20810";
 		/// <summary>The APN table (lock it to read or change it).</summary>
 		public static readonly List<Apn> Apns = new List<Apn> ();
 		/// <summary>The _id of the preferred (default) APN, or -1.</summary>

@@ -104,11 +104,12 @@ namespace Talsalia.Tests.PelveLio {
 		[Fact]
 		public void JsonFillsABundleOrGivesParseError ()
 		{
-			const string json = "{\"model\":\"C-One\",\"baud\":9600,\"ratio\":0.5,\"on\":true,\"none\":null,\"reader\":{\"port\":\"/dev/ttyHSL1\"},\"ids\":[4,5]}";
+			const string json = "{\"model\":\"C-One\",\"baud\":9600,\"uptime\":8589934592,\"ratio\":0.5,\"on\":true,\"none\":null,\"reader\":{\"port\":\"/dev/ttyHSL1\"},\"ids\":[4,5]}";
 			var data = new Bundle ();
 			Assert.Same (RESULT.Ok, JsonUtils.FillBundle (data, null, new JsonReader (new StringReader (json))));
 			Assert.Equal ("C-One", data.GetString ("model"));
 			Assert.Equal (9600, data.GetInt ("baud"));
+			Assert.Equal (8589934592L, data.GetLong ("uptime"));
 			Assert.Equal (0.5, data.GetDouble ("ratio"));
 			Assert.True (data.GetBoolean ("on"));
 			Assert.True (data.ContainsKey ("none"));

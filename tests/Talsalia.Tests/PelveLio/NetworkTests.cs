@@ -39,7 +39,11 @@ namespace Talsalia.Tests.PelveLio {
 			var preferred = TalsaliaNet.GetDefaultApn (Ctx);
 			Assert.True (preferred.MoveToFirst ());
 			Assert.Equal (id, preferred.GetInt (preferred.GetColumnIndex ("_id")));
-			Assert.Contains (Rows (TalsaliaNet.GetCurrentApn (Ctx), "_id"), r => r ["_id"] == id.ToString ());
+			var roaming = TalsaliaNet.InsertApn (Ctx, "Roaming", "roam.m2m", "310", "260");
+			var current = Rows (TalsaliaNet.GetCurrentApn (Ctx), "_id", TalsaliaNet.ApnNumeric);
+			Assert.Contains (current, r => r ["_id"] == id.ToString ());
+			Assert.All (current, r => Assert.Equal (Terminal.SimOperator, r [TalsaliaNet.ApnNumeric])); // the SIM operator's only
+			Assert.Equal (1, TalsaliaNet.DeleteApn (Ctx, "Roaming", "roam.m2m", "310", "260"));
 			Assert.Equal (1, TalsaliaNet.GetApn (Ctx, "Talsalia T9", "t9.m2m").Count);
 
 			Assert.Equal (1, TalsaliaNet.DeleteApn (Ctx, "Talsalia T9", "t9.m2m", "208", "10"));

@@ -58,6 +58,19 @@ namespace Android.OS {
 			}
 		}
 
+		[Register ("getLong", "(Ljava/lang/String;)J", "")]
+		public unsafe long GetLong (string key)
+		{
+			IntPtr native_key = JNIEnv.NewString (key);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_key);
+				return _members.InstanceMethods.InvokeVirtualInt64Method ("getLong.(Ljava/lang/String;)J", this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_key);
+			}
+		}
+
 		[Register ("getDouble", "(Ljava/lang/String;)D", "")]
 		public unsafe double GetDouble (string key)
 		{

@@ -81,7 +81,7 @@ namespace TalsaliaJava.fr.ralsadex.sdk.utils.helpers {
 				return -1;
 			lock (Terminal.Apns) {
 				var id = Terminal.Apns.Select (a => a.Id + 1).DefaultIfEmpty (1).Max ();
-				Terminal.Apns.Add (new Terminal.Apn { Id = id, Name = name, ApnName = apn, Mcc = mcc, Mnc = mnc, Current = true });
+				Terminal.Apns.Add (new Terminal.Apn { Id = id, Name = name, ApnName = apn, Mcc = mcc, Mnc = mnc, Current = mcc + mnc == Terminal.SimOperator });
 				return id;
 			}
 		}
