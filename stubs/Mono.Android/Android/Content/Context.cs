@@ -1,4 +1,5 @@
-// Stand-in for Xamarin.Android's Mono.Android.dll (stubs/Mono.Android): Android.Content.Context and the app's Application.
+// Stand-in for Xamarin.Android's Mono.Android.dll (stubs/Mono.Android): Android.Content.Context (services, receivers) and
+// the app's Application.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -50,6 +51,23 @@ namespace Android.Content {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue ((conn as Java.Lang.Object)?.Handle ?? IntPtr.Zero);
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("unbindService.(Landroid/content/ServiceConnection;)V", this, __args);
+		}
+
+		[Register ("registerReceiver", "(Landroid/content/BroadcastReceiver;Landroid/content/IntentFilter;)Landroid/content/Intent;", "")]
+		public virtual unsafe Intent RegisterReceiver (BroadcastReceiver receiver, IntentFilter filter)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+			__args [0] = new JniArgumentValue (receiver);
+			__args [1] = new JniArgumentValue (filter);
+			return GetObject<Intent> (_members.InstanceMethods.InvokeVirtualObjectMethod ("registerReceiver.(Landroid/content/BroadcastReceiver;Landroid/content/IntentFilter;)Landroid/content/Intent;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+		}
+
+		[Register ("unregisterReceiver", "(Landroid/content/BroadcastReceiver;)V", "")]
+		public virtual unsafe void UnregisterReceiver (BroadcastReceiver receiver)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (receiver);
+			_members.InstanceMethods.InvokeVirtualVoidMethod ("unregisterReceiver.(Landroid/content/BroadcastReceiver;)V", this, __args);
 		}
 	}
 }
