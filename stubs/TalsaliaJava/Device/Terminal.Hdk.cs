@@ -11,10 +11,15 @@
 // - Services (android.Host, package Terminal.SystemServicePackage unless said): the GPIO service (IGpio, action its
 //   descriptor), the HAL service (IHal, action its descriptor), the SIM switch service (ISimSwitchAPI, action its
 //   descriptor, package com.prinelio.simswitchservice).
+// - The system service's receiver of the SDK's sendIntent* calls: a broadcast of action GpioIntentAction
+//   ("fr.ralsadex.intent.action.SET_GPIO") with extras GPIO_NAME (Defines.Keys.KEY_GPIO_NAME: a line named as
+//   Defines.Keys names it, KEY_EXT_GPIO_1.., KEY_EXT_USB_GPIO_1.., KEY_SCAN_POWER.., or KEY_TOUCH_SCREEN_DISABLE
+//   for the touch screen) and GPIO_VAL (KEY_GPIO_VAL: the line's level, high true, or the touch screen disabled).
 using System;
 using System.Runtime.CompilerServices;
 using Jvm;
 using Jvm.android;
+using Jvm.android.content;
 using Jvm.android.os;
 using Jvm.java.util;
 using TalsaliaJava.com.prinelio.simswitchservice;
@@ -31,6 +36,9 @@ namespace TalsaliaJava.Device {
 		public const string UsbEnable = "USB_EN", UsbIdSwitch = "USB_ID_SW";
 		public static readonly string[] HalUart = { "UART1", "UART2" }, HalUsb = { "USB1", "USB2", "USB3" }, HalSpi = { "SPI" };
 		public const string SimSwitchPackage = "com.prinelio.simswitchservice";
+		public const string GpioIntentAction = "fr.ralsadex.intent.action.SET_GPIO";
+		/// <summary>Defines.Keys' KEY_GPIO_NAME, KEY_GPIO_VAL, KEY_PIN_VAL and KEY_TOUCH_SCREEN_DISABLE.</summary>
+		public const string KeyGpioName = "GPIO_NAME", KeyGpioVal = "GPIO_VAL", KeyPinVal = "PIN_VAL", KeyTouchScreenDisable = "TOUCH_SCREEN_DISABLE";
 
 		public static bool TouchScreenDisabled { get; internal set; }
 
@@ -52,6 +60,21 @@ namespace TalsaliaJava.Device {
 			Host.AddService (new Host.BoundService { Action = IGpio_Stub.DESCRIPTOR, Package = SystemServicePackage, ClassName = SystemServicePackage + ".hdk.GpioService", OnBind = i => gpio });
 			Host.AddService (new Host.BoundService { Action = IHal_Stub.DESCRIPTOR, Package = SystemServicePackage, ClassName = SystemServicePackage + ".hdk.HalService", OnBind = i => hal });
 			Host.AddService (new Host.BoundService { Action = ISimSwitchAPI.DESCRIPTOR, Package = SimSwitchPackage, ClassName = SimSwitchPackage + ".SimSwitchService", OnBind = i => sim });
+			Jvm.android.app.Application.Current.registerReceiver (new GpioIntentReceiver (), new IntentFilter (GpioIntentAction));
+		}
+
+		/// <summary>Sets the line (or the touch screen) that a sendIntent* call names.</summary>
+		[JavaClass ("fr/ralsadex/service/hdk/GpioIntentReceiver")]
+		sealed class GpioIntentReceiver : BroadcastReceiver {
+			public override void onReceive (Context context, Intent intent)
+			{
+				string name = intent.getStringExtra (KeyGpioName);
+				bool value = intent.getBooleanExtra (KeyGpioVal, false);
+				if (name == KeyTouchScreenDisable)
+					TouchScreenDisabled = value;
+				else
+					SetGpio (name, value);
+			}
 		}
 
 		/// <summary>The GPIO service: the GPIO table by line name.</summary>

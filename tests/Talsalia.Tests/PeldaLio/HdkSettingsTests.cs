@@ -1,8 +1,12 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
+using Android.Content;
 using Android.Runtime;
+using FR.Ralsadex.Sdk.Core;
 using FR.Ralsadex.Sdk.Hdk.Cone;
 using FR.Ralsadex.Sdk.Hdk.Idplatform;
 using FR.Ralsadex.Sdk.Hdk.Idplatform.System;
@@ -17,7 +21,13 @@ using RESULT = FR.Ralsadex.Sdk.Utils.Core.TalsaliaResult.RESULT;
 namespace Talsalia.Tests.PeldaLio {
 	/// <summary>GPIO and expansion ports, the IdPlatform HAL, SIM slot and touch screen, settings and preferences.</summary>
 	public class HdkSettingsTests {
-		static Android.Content.Context Context => Android.App.Application.Context;
+		static Context Context => Android.App.Application.Context;
+
+		/// <summary>Hears the expansion input's state changes.</summary>
+		sealed class InputChanges : BroadcastReceiver {
+			public readonly BlockingCollection<bool> Heard = new BlockingCollection<bool> ();
+			public override void OnReceive (Context context, Intent intent) => Heard.Add (intent.GetBooleanExtra (Defines.Keys.KeyPinVal, false));
+		}
 
 		/// <summary>Hears what an InstanceListener is handed.</summary>
 		sealed class Instances : Java.Lang.Object, IInstanceListener {
@@ -58,6 +68,41 @@ namespace Talsalia.Tests.PeldaLio {
 			Assert.Same (RESULT.Ok, port.GetPin (Context, UsbGpioExpansionPort.Gpio3, state));
 			Assert.Equal (UsbGpioExpansionPort.PinUp, state [0]);
 			Assert.Equal (1, Gpio.GetGpio ("EXTERNAL_USB_GPIO_3"));
+			port.OnPowerOff (Context);
+			Assert.Same (RESULT.NotInitialized, port.GetPin (Context, UsbGpioExpansionPort.Gpio3, state));
+		}
+
+		[Fact]
+		public void LinesSetByIntentAreReadBackOnceTheServiceHasThem ()
+		{
+			ExpansionPort.SendIntentGpio4 (Context, true);
+			Barcode.SendIntentScanPower (Context, true);
+			UsbGpioExpansionPort.SendIntentUsbGpio4 (Context, UsbGpioExpansionPort.PinUp);
+			TouchScreen.SendIntentDisabled (Context, true);
+			Assert.True (SpinWait.SpinUntil (() => Terminal.TouchScreenDisabled, 5000)); // delivered in order on the main thread
+			Assert.True (ExpansionPort.GetPin (ExpansionPort.ExternalGpio4));
+			Assert.True (Barcode.GetScanPower (Context));
+			Assert.Equal (UsbGpioExpansionPort.PinUp, UsbGpioExpansionPort.GetPinState (Context, UsbGpioExpansionPort.Gpio4));
+			TouchScreen.SendIntentDisabled (Context, false);
+			Assert.True (SpinWait.SpinUntil (() => !Terminal.TouchScreenDisabled, 5000));
+		}
+
+		[Fact]
+		public void ExpansionInputChangeIsBroadcastWhileEnabled ()
+		{
+			var changes = new InputChanges ();
+			Context.RegisterReceiver (changes, new IntentFilter (Defines.IntentDefines.BroadcastInputStateChange));
+			var port = new ExpansionPort ();
+			try {
+				port.EnableInputChangeNotif (Context, true, 20);
+				Terminal.SetGpio ("EXTERNAL_GPIO_INPUT", true); // the far side drives it
+				Assert.True (changes.Heard.TryTake (out var state, 5000) && state);
+				port.EnableInputChangeNotif (Context, false);
+				Terminal.SetGpio ("EXTERNAL_GPIO_INPUT", false);
+				Assert.False (changes.Heard.TryTake (out _, 300));
+			} finally {
+				Context.UnregisterReceiver (changes);
+			}
 		}
 
 		[Fact]
@@ -76,6 +121,7 @@ namespace Talsalia.Tests.PeldaLio {
 				Assert.True (port.BarcodeScanTrigger);
 				Terminal.SetGpio ("SCAN_READ_GOOD", true); // the barcode engine drives it
 				Assert.True (port.BarcodeReadGood);
+				Assert.True (Barcode.ReadGood);
 			} finally {
 				port.Close ();
 			}

@@ -1,5 +1,6 @@
 // Stand-in for the Talsalia SDK's Java jar (stubs/TalsaliaJava): fr.ralsadex.sdk.hdk.cone.Barcode, the C-One barcode
-// engine's power, trigger and wakeup lines (GPIO lines of the terminal, Device/Terminal.Hdk.cs).
+// engine's power, trigger and wakeup lines (GPIO lines of the terminal, Device/Terminal.Hdk.cs), set directly or asked of
+// the terminal's system service by Intent (sendIntent*), and its read-good line.
 using Jvm;
 using Jvm.android.content;
 using TalsaliaJava.Device;
@@ -15,5 +16,9 @@ namespace TalsaliaJava.fr.ralsadex.sdk.hdk.cone {
 		public static bool getScanPower (Context context) => Gpio.getGpio (Terminal.ScanPower) == 1;
 		public static bool getScanTrigger (Context context) => Gpio.getGpio (Terminal.ScanTrigger) == 1;
 		public static bool getScanWakeup (Context context) => Gpio.getGpio (Terminal.ScanWakeup) == 1;
+		public static bool getReadGood () => Gpio.getGpio (Terminal.ScanReadGood) == 1;
+		public static void sendIntentScanPower (Context context, bool scanPower) => Gpio.SendIntent (context, Terminal.ScanPower, scanPower);
+		public static void sendIntentScanTrigger (Context context, bool scanTrigger) => Gpio.SendIntent (context, Terminal.ScanTrigger, scanTrigger);
+		public static void sendIntentScanWakeup (Context context, bool scanWakeup) => Gpio.SendIntent (context, Terminal.ScanWakeup, scanWakeup);
 	}
 }

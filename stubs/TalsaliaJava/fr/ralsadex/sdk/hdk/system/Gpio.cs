@@ -23,5 +23,10 @@ namespace TalsaliaJava.fr.ralsadex.sdk.hdk.system {
 		public bool getPower (string path, bool def) => getGpio (path) is var v && v < 0 ? def : v == 1;
 
 		public RESULT setPower (string path, bool val) => setGpio (path, val);
+
+		/// <summary>A C# helper of the stand-in's Java side (no Java method): the sendIntent* calls' broadcast to the terminal's
+		/// system service, which sets line name to level val (Terminal.GpioIntentAction).</summary>
+		public static void SendIntent (Context context, string name, bool val)
+			=> context.sendBroadcast (new Intent (Terminal.GpioIntentAction).putExtra (Terminal.KeyGpioName, name).putExtra (Terminal.KeyGpioVal, val));
 	}
 }
