@@ -7,7 +7,8 @@
 //   SCAN_READ_GOOD (driven by the engine); the USB switch's USB_EN and USB_ID_SW.
 // - The touch screen (enabled until disabled) and the SIM switch: slots 1 and 2, slot 1 active at power-up.
 // - The IdPlatform HAL's devices by bus, named as the SDK's InterfacesIdPlatform names them (UART1, UART2; USB1..3;
-//   SPI); each one's power is the GPIO line "HAL_" + its name; the active UART device is the first one powered.
+//   SPI); each one's power is the GPIO line "HAL_" + its name; the active UART device is the first one powered, the
+//   active USB devices the ones powered. The HAL keeps its button's settings (action, key code, activity, package).
 // - Services (android.Host, package Terminal.SystemServicePackage unless said): the GPIO service (IGpio, action its
 //   descriptor), the HAL service (IHal, action its descriptor), the SIM switch service (ISimSwitchAPI, action its
 //   descriptor, package com.prinelio.simswitchservice).
@@ -63,8 +64,11 @@ namespace TalsaliaJava.Device {
 			public override TalsaliaResult setPower (string name, bool value) => setGpio (name, value);
 		}
 
-		/// <summary>The HAL service: its devices by bus, each one's power a GPIO line.</summary>
+		/// <summary>The HAL service: its devices by bus, each one's power a GPIO line; its button's settings.</summary>
 		sealed class HalService : IHal_Stub {
+			int buttonAction, buttonKeyCode;
+			string buttonActivity, buttonPackage;
+
 			static ArrayList List (string[] names)
 			{
 				var l = new ArrayList ();
@@ -90,6 +94,17 @@ namespace TalsaliaJava.Device {
 			public override void setPowerUart (string name, bool on) => Power (HalUart, name, on);
 			public override void setPowerUsb (string name, bool on) => Power (HalUsb, name, on);
 			public override void setPowerSpi (string name, bool on) => Power (HalSpi, name, on);
+			public override ArrayList getActiveUsbDeviceList () => List (Array.FindAll (HalUsb, d => Power (HalUsb, d)));
+			/// <summary>The simulated HAL is up as soon as its service is bound: ready at once.</summary>
+			public override bool waitingForBeingReady () => true;
+			public override int getButtonAction () => buttonAction;
+			public override void setButtonAction (int action) => buttonAction = action;
+			public override int getButtonKeyCode () => buttonKeyCode;
+			public override void setButtonKeyCode (int keyCode) => buttonKeyCode = keyCode;
+			public override string getButtonActivityName () => buttonActivity;
+			public override void setButtonActivityName (string name) => buttonActivity = name;
+			public override string getButtonPackageName () => buttonPackage;
+			public override void setButtonPackageName (string name) => buttonPackage = name;
 		}
 
 		/// <summary>The SIM switch service: slot 1 or 2 (any other is ignored).</summary>

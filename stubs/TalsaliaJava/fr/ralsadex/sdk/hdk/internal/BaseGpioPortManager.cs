@@ -1,7 +1,8 @@
 // Stand-in for the Talsalia SDK's Java jar (stubs/TalsaliaJava): fr.ralsadex.sdk.hdk.internal.BaseGpioPortManager, the
 // base of a terminal's GPIO port manager: getGpioPort (Context, InstanceListener) binds the terminal's GPIO service
 // (IGpio), wraps it in a GpioConnector, has the manager make its port of it (getGpioPort (Context, GpioConnector))
-// and hands the port to the listener (onCreated on the main thread); closing the port unbinds (onDisposed).
+// and hands the port to the listener (onCreated on the main thread); closing the port unbinds (onDisposed). get () is
+// the terminal's own manager: the simulated C-One's (GpioPort.GpioManager of hdk.cone).
 using Jvm;
 using Jvm.android.content;
 using Jvm.android.os;
@@ -13,6 +14,8 @@ namespace TalsaliaJava.fr.ralsadex.sdk.hdk.@internal {
 	[JavaClass ("fr/ralsadex/sdk/hdk/internal/BaseGpioPortManager")]
 	public abstract class BaseGpioPortManager : JObject {
 		readonly Service service = new Service ();
+
+		public static BaseGpioPortManager get () => cone.GpioPort.GpioManager.get ();
 
 		public abstract object getGpioPort (Context context, GpioConnector connector);
 

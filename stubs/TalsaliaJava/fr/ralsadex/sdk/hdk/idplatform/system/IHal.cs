@@ -1,5 +1,6 @@
 // Stand-in for the Talsalia SDK's Java jar (stubs/TalsaliaJava): fr.ralsadex.sdk.hdk.idplatform.system.IHal, the AIDL
-// interface of the IdPlatform's HAL service (its UART, USB and SPI devices by name and their power), and IHal.Stub,
+// interface of the IdPlatform's HAL service (its UART, USB and SPI devices by name and their power, the USB devices
+// powered, the settings of its button: action, key code, activity and package), and IHal.Stub,
 // the Binder the service extends (asInterface finds it locally); the simulated terminal's service is in
 // Device/Terminal.Hdk.cs.
 using Jvm;
@@ -35,5 +36,16 @@ namespace TalsaliaJava.fr.ralsadex.sdk.hdk.idplatform.system {
 		public virtual void setPowerUart (string name, bool on) => throw Abstract ("setPowerUart");
 		public virtual void setPowerUsb (string name, bool on) => throw Abstract ("setPowerUsb");
 		public virtual void setPowerSpi (string name, bool on) => throw Abstract ("setPowerSpi");
+		[return: JType ("java/util/List")]
+		public virtual ArrayList getActiveUsbDeviceList () => throw Abstract ("getActiveUsbDeviceList");
+		public virtual bool waitingForBeingReady () => throw Abstract ("waitingForBeingReady");
+		public virtual int getButtonAction () => throw Abstract ("getButtonAction");
+		public virtual void setButtonAction (int action) => throw Abstract ("setButtonAction");
+		public virtual int getButtonKeyCode () => throw Abstract ("getButtonKeyCode");
+		public virtual void setButtonKeyCode (int keyCode) => throw Abstract ("setButtonKeyCode");
+		public virtual string getButtonActivityName () => throw Abstract ("getButtonActivityName");
+		public virtual void setButtonActivityName (string name) => throw Abstract ("setButtonActivityName");
+		public virtual string getButtonPackageName () => throw Abstract ("getButtonPackageName");
+		public virtual void setButtonPackageName (string name) => throw Abstract ("setButtonPackageName");
 	}
 }
