@@ -78,6 +78,8 @@ namespace Jvm.android.app {
 			[return: JType ("android/content/SharedPreferences$Editor")]
 			public Editor putBoolean (string key, bool value) => Put (key, value);
 			[return: JType ("android/content/SharedPreferences$Editor")]
+			public Editor remove (string key) => Put (key, null);
+			[return: JType ("android/content/SharedPreferences$Editor")]
 			public Editor putStringSet (string key, [JType ("java/util/Set")] HashSet values)
 			{
 				HashSet copy = null;

@@ -1,7 +1,7 @@
 // Stand-in for the Talsalia SDK's Java jar (stubs/TalsaliaJava): fr.ralsadex.sdk.prefs.TalsaliaPrefs, the SDK's
 // preferences in the app's SharedPreferences file "TalsaliaPrefs": plain values by key, the set of apps the keyboard
 // wedge types into (key "keyboardwedge.apps"), and the power state recorded for an interface's pin (key
-// "power.<interface>.<pin>", -1 when none was recorded).
+// "power.<interface>.<pin>", -1 when none was recorded); deleteEntry removes a key, deleteAllPowerState every power state.
 using System;
 using System.Globalization;
 using Jvm;
@@ -19,7 +19,9 @@ namespace TalsaliaJava.fr.ralsadex.sdk.prefs {
 
 		public TalsaliaPrefs (Context ctx) { prefs = ctx.getSharedPreferences ("TalsaliaPrefs", Context.MODE_PRIVATE); }
 
-		static string PowerKey (string intf, string pin) => "power." + intf + "." + pin;
+		const string Power = "power.";
+
+		static string PowerKey (string intf, string pin) => Power + intf + "." + pin;
 
 		/// <summary>INVALID_PARAM without a key.</summary>
 		RESULT Commit (string key, Func<SharedPreferencesImpl.Editor, SharedPreferencesImpl.Editor> put)
@@ -83,5 +85,18 @@ namespace TalsaliaJava.fr.ralsadex.sdk.prefs {
 			=> intf == null || pin == null ? RESULT.INVALID_PARAM : Commit (PowerKey (intf, pin), e => e.putInt (PowerKey (intf, pin), state));
 
 		public virtual int getPowerState (string intf, string pin) => prefs.getInt (PowerKey (intf, pin), -1);
+
+		/// <summary>NOT_FOUND when key is not set.</summary>
+		public virtual RESULT deleteEntry (string key)
+			=> key != null && prefs.getAll ().get (key) == null ? RESULT.NOT_FOUND : Commit (key, e => e.remove (key));
+
+		public virtual RESULT deleteAllPowerState ()
+		{
+			var e = prefs.edit ();
+			foreach (string key in prefs.getAll ().Items.Keys)
+				if (key.StartsWith (Power, StringComparison.Ordinal))
+					e.remove (key);
+			return e.commit () ? RESULT.OK : RESULT.ERROR;
+		}
 	}
 }
