@@ -31,7 +31,7 @@ namespace TalsaliaJava.fr.ralsadex.sdk.settings {
 				return RESULT.NOT_CONNECTED;
 			var text = val switch {
 				bool b => b ? "true" : "false",
-				float f => f.ToString ("R", CultureInfo.InvariantCulture) is var s && float.IsFinite (f) && s.IndexOfAny (new [] { '.', 'E' }) < 0 ? s + ".0" : s,
+				float f => Jvm.java.lang.Float.toString (f),
 				_ => System.Convert.ToString (val, CultureInfo.InvariantCulture),
 			};
 			return (bool) settings.Call ("put" + table + "String", "(Ljava/lang/String;Ljava/lang/String;)Z", key, text) ? RESULT.OK : RESULT.ERROR;
