@@ -2,10 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using Android.Content;
+using Android.OS;
 using Android.Runtime;
 using FR.Ralsadex.Sdk.Hdk.Cone;
 using FR.Ralsadex.Sdk.Hdk.Idplatform;
 using FR.Ralsadex.Sdk.Hdk.Idplatform.System;
+using FR.Ralsadex.Sdk.Hdk.Internal;
 using FR.Ralsadex.Sdk.Hdk.System;
 using FR.Ralsadex.Sdk.Prefs;
 using FR.Ralsadex.Sdk.Settings;
@@ -28,6 +31,12 @@ namespace Talsalia.Tests.PeldaLio {
 			public void OnDisposed (Java.Lang.Object p0) => disposed.SetResult (p0);
 			public T Created<T> () where T : Java.Lang.Object => (T) created.Task.WaitAsync (TimeSpan.FromSeconds (5)).Result;
 			public Java.Lang.Object Disposed => disposed.Task.WaitAsync (TimeSpan.FromSeconds (5)).Result;
+		}
+
+		sealed class Connection : Java.Lang.Object, IServiceConnection {
+			public readonly TaskCompletionSource<IBinder> Bound = new TaskCompletionSource<IBinder> ();
+			public void OnServiceConnected (ComponentName name, IBinder service) => Bound.SetResult (service);
+			public void OnServiceDisconnected (ComponentName name) { }
 		}
 
 		[Fact]
@@ -64,6 +73,7 @@ namespace Talsalia.Tests.PeldaLio {
 		public void ConeGpioPortFromItsManagerSetsAndReadsItsPins ()
 		{
 			var instances = new Instances ();
+			Assert.Same (GpioPort.GpioManager.Get (), BaseGpioPortManager.Get ());
 			Assert.True (GpioPort.GpioManager.Get ().GetGpioPort (Context, instances));
 			var port = instances.Created<GpioPort> ();
 			try {
@@ -109,6 +119,28 @@ namespace Talsalia.Tests.PeldaLio {
 				HalControllerManager.Get ().Release ();
 			}
 			Assert.Same (hal, instances.Disposed);
+		}
+
+		[Fact]
+		public void HalBoundByTheAppKeepsTheButtonSettingsAndListsThePoweredUsbDevices ()
+		{
+			var conn = new Connection ();
+			Assert.True (Context.BindService (new Intent ("fr.ralsadex.sdk.hdk.idplatform.system.IHal").SetPackage (Terminal.SystemServicePackage), conn, Bind.AutoCreate));
+			var hal = HalStub.AsInterface (conn.Bound.Task.WaitAsync (TimeSpan.FromSeconds (5)).Result);
+			try {
+				Assert.True (hal.WaitingForBeingReady ());
+				hal.ButtonAction = 2;
+				hal.ButtonKeyCode = 131;
+				hal.ButtonPackageName = "com.example.hdk.cam";
+				hal.ButtonActivityName = "com.example.hdk.cam.Shoot";
+				Assert.Equal ((2, 131, "com.example.hdk.cam", "com.example.hdk.cam.Shoot"), (hal.ButtonAction, hal.ButtonKeyCode, hal.ButtonPackageName, hal.ButtonActivityName));
+				hal.SetPowerUsb ("USB2", true);
+				Assert.Contains ("USB2", hal.ActiveUsbDeviceList);
+				hal.SetPowerUsb ("USB2", false);
+				Assert.DoesNotContain ("USB2", hal.ActiveUsbDeviceList);
+			} finally {
+				Context.UnbindService (conn);
+			}
 		}
 
 		[Fact]
@@ -172,6 +204,10 @@ namespace Talsalia.Tests.PeldaLio {
 			Assert.Same (RESULT.Ok, settings.PutGlobal ("hdk_test_scale", 2f));
 			Assert.Equal ("true", Terminal.GetSetting ("custom", "hdk.test.enabled"));
 			Assert.Equal ("2.0", Terminal.GetSetting ("global", "hdk_test_scale"));
+			Assert.Same (RESULT.Ok, settings.PutSystem ("hdk_test_big", 12345678f));
+			Assert.Same (RESULT.Ok, settings.PutCustom ("hdk.test.small", 1e-4f));
+			Assert.Equal ("1.2345678E7", Terminal.GetSetting ("system", "hdk_test_big"));
+			Assert.Equal ("1.0E-4", Terminal.GetSetting ("custom", "hdk.test.small"));
 
 			manager.Close (settings);
 			Assert.Same (settings, instances.Disposed);
@@ -199,6 +235,23 @@ namespace Talsalia.Tests.PeldaLio {
 			var apps = new JavaList<string> ();
 			Assert.Same (RESULT.Ok, prefs.GetListOfWedgeApp (apps));
 			Assert.DoesNotContain ("com.example.hdk.scan", apps);
+		}
+
+		[Fact]
+		public void PrefsEntryAndEveryPowerStateAreDeleted ()
+		{
+			var prefs = new TalsaliaPrefs (Context);
+			Assert.Same (RESULT.Ok, prefs.PutString ("hdk.test.gone", "x"));
+			Assert.Same (RESULT.Ok, prefs.DeleteEntry ("hdk.test.gone"));
+			Assert.Null (prefs.GetString ("hdk.test.gone", null));
+			Assert.Same (RESULT.NotFound, prefs.DeleteEntry ("hdk.test.gone"));
+			Assert.Same (RESULT.InvalidParam, prefs.DeleteEntry (null));
+
+			Assert.Same (RESULT.Ok, prefs.PutInt ("hdk.test.kept", 7));
+			Assert.Same (RESULT.Ok, prefs.SetPowerState ("uart", "gpio4", 0));
+			Assert.Same (RESULT.Ok, prefs.DeleteAllPowerState ());
+			Assert.Equal (-1, prefs.GetPowerState ("uart", "gpio4"));
+			Assert.Equal (7, prefs.GetInt ("hdk.test.kept", 0));
 		}
 
 		[Fact]
