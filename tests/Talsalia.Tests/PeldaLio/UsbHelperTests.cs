@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.Threading.Tasks;
 using Android.Content;
 using Android.Hardware.Usb;
+using FR.Ralsadex.Sdk.Powermgmt.Cone.Utils;
 using FR.Ralsadex.Sdk.Utils;
 using FR.Ralsadex.Sdk.Utils.Core;
 using FR.Ralsadex.Sdk.Utils.Usb;
@@ -99,7 +100,8 @@ namespace Talsalia.Tests.PeldaLio {
 				var device = Terminal.AttachUsb (Usb.VidElyctis, Usb.PidRfidElyctisLf214, "LF214");
 				name = device.getDeviceName ();
 				Assert.Equal ("android.hardware.usb.action.USB_DEVICE_ATTACHED", events.Next (name));
-				RxUsbHelper.DisableUsbDialog (Ctx);
+				Terminal.UsbDialogEnabled = true; // as at power-up: the permission would wait for the user
+				PowerUtils.DisableUsbDialog (Ctx);
 				var listed = Assert.Single (UsbHelper.GetUsbDeviceCol (Ctx, Usb.VidElyctis, Usb.PidRfidElyctisLf214));
 				UsbHelper.GetUsbPermissionForDevice (Ctx, listed, UsbHelper.GetPermissionIntent (Ctx));
 				Assert.Equal (UsbHelper.ActionUsbPermission, events.Next (name));

@@ -3,12 +3,14 @@
 // ConePeripheral's, or the SAM / SMARTCARD reader's own) and tells the notifier onPowerUp / onPowerDown (result, vid,
 // pid): the USB vendor and product ids the peripheral comes up with (Defines.UsbDefines), -1 for one that is not on
 // USB. A USB peripheral of the simulated terminal is there and permitted at once: no timeout or dialog to wait for.
+// disableUsbDialog turns the terminal's USB permission dialog off, as RxUsbHelper's does.
 using System.Linq;
 using Jvm;
 using Jvm.android.content;
 using TalsaliaJava.fr.ralsadex.sdk.power.impl.cone;
 using TalsaliaJava.fr.ralsadex.sdk.power.impl.common;
 using TalsaliaJava.fr.ralsadex.sdk.powermgmt.cone.identifiers;
+using TalsaliaJava.fr.ralsadex.sdk.utils.usb;
 
 namespace TalsaliaJava.fr.ralsadex.sdk.powermgmt.cone.utils {
 	[JavaClass ("fr/ralsadex/sdk/powermgmt/cone/utils/PowerUtils")]
@@ -27,8 +29,8 @@ namespace TalsaliaJava.fr.ralsadex.sdk.powermgmt.cone.utils {
 		/// <summary>timeoutPower / timeoutPerm: how long to wait for a USB peripheral to come up and be permitted.</summary>
 		public static PowerUtils create (Context ctx, [JType (Names.Notifier)] JObject n, int timeoutPower, int timeoutPerm) => new PowerUtils (ctx, n);
 
-		/// <summary>Keeps Android from asking the user about each USB peripheral powered: the simulated terminal asks nothing.</summary>
-		public static void disableUsbDialog (Context context) { }
+		/// <summary>Keeps Android from asking the user about each USB peripheral powered: turns the terminal's USB dialog off.</summary>
+		public static void disableUsbDialog (Context context) => RxUsbHelper.disableUsbDialog (context);
 
 		public void powerGpio (Gpio gpio, bool enable)
 		{
