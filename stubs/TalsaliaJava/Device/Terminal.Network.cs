@@ -4,7 +4,6 @@
 // services "wifi" (android.net.wifi.WifiManager) and "ethernet" (the hidden android.net.ethernet.EthernetManager).
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Runtime.CompilerServices;
 using Jvm;
 using Jvm.android.os;
@@ -21,13 +20,16 @@ namespace TalsaliaJava.Device {
 		/// <summary>The network id of the network the terminal joined last, or -1.</summary>
 		public static int WifiConnectedId = -1;
 
-		/// <summary>Connected to Wi-Fi: Wi-Fi is on and the network it joined is still configured and enabled.</summary>
-		public static bool WifiConnected {
+		/// <summary>The current Wi-Fi network: while Wi-Fi is on, the network it joined if still configured and enabled; else null.</summary>
+		internal static WifiConfiguration CurrentWifiNetwork {
 			get {
 				lock (WifiNetworks)
-					return WifiEnabled && WifiNetworks.Any (c => c.networkId == WifiConnectedId && c.status != WifiConfiguration.DISABLED);
+					return WifiEnabled ? WifiNetworks.Find (c => c.networkId == WifiConnectedId && c.status != WifiConfiguration.DISABLED) : null;
 			}
 		}
+
+		/// <summary>Connected to Wi-Fi: there is a current network.</summary>
+		public static bool WifiConnected => CurrentWifiNetwork != null;
 
 		// --- Ethernet ---
 

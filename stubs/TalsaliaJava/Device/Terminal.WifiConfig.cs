@@ -1,6 +1,6 @@
 // Stand-in for the terminal (stubs/TalsaliaJava/Device): the simulated terminal's Wi-Fi configuration service, which
 // the SDK's WifiConfigConnectorManager binds (IWifi): a static IP (address and prefix, gateway, DNS servers) for the
-// Wi-Fi network the terminal joined (Terminal.WifiConnectedId among Terminal.WifiNetworks).
+// current Wi-Fi network (Terminal.CurrentWifiNetwork: none with Wi-Fi off or the joined network disabled).
 using System.Runtime.CompilerServices;
 using Jvm;
 using Jvm.android;
@@ -27,8 +27,7 @@ namespace TalsaliaJava.Device {
 					if (!string.IsNullOrEmpty (dns))
 						config.dnsServers.add (InetAddress.getByName (dns));
 				lock (WifiNetworks) {
-					var joined = WifiNetworks.Find (n => n.networkId == WifiConnectedId)
-						?? throw new JavaThrown (new Jvm.java.lang.IllegalStateException ("Wi-Fi is not connected"));
+					var joined = CurrentWifiNetwork ?? throw new JavaThrown (new Jvm.java.lang.IllegalStateException ("Wi-Fi is not connected"));
 					joined.setStaticIpConfiguration (config);
 				}
 			}

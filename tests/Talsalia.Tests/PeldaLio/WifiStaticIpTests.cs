@@ -6,10 +6,12 @@ using Android.Net.Wifi;
 using Android.OS;
 using FR.Ralsadex.Sdk.Net;
 using FR.Ralsadex.Sdk.Net.Wifi;
+using FR.Ralsadex.Sdk.Utils.Helpers;
 using FR.Ralsadex.Sdk.Utils.IO;
 using Java.Net;
 using TalsaliaJava.Device;
 using Xunit;
+using RESULT = FR.Ralsadex.Sdk.Utils.Core.TalsaliaResult.RESULT;
 
 namespace Talsalia.Tests.PeldaLio {
 	/// <summary>Tests that connect the terminal's Wi-Fi to a network of their own share this collection.</summary>
@@ -31,9 +33,10 @@ namespace Talsalia.Tests.PeldaLio {
 
 		static WifiManager Wifi => (WifiManager) Ctx.GetSystemService (Context.WifiService);
 
-		/// <summary>A network of our own, saved and connected to.</summary>
+		/// <summary>A network of our own, saved and connected to, with Wi-Fi on.</summary>
 		static int Connect (string ssid)
 		{
+			new TalsaliaWifi (Ctx).EnableWifi (true);
 			int id = Wifi.AddNetwork (new WifiConfiguration { Ssid = ssid });
 			Assert.True (Wifi.EnableNetwork (id, true));
 			return id;
@@ -67,6 +70,26 @@ namespace Talsalia.Tests.PeldaLio {
 			}
 			Assert.Equal ("IP address 10.13.0.50/16 Gateway 10.13.0.1  DNS servers: [ 10.13.0.2 10.13.0.3 ] Domains ", IpOf (id));
 			Assert.False (connector.SetCurrentWifiStaticIp (InetAddress.GetByName ("10.13.0.51"), 16, InetAddress.GetByName ("10.13.0.1"), null, null));
+		}
+
+		[Fact]
+		public void StaticIpIsRefusedWithWifiOffOrTheJoinedNetworkDisabled ()
+		{
+			int id = Connect ("\"Yard-18\"");
+			var onConnector = new OnConnector ();
+			Assert.True (WifiConfigConnectorManager.Get ().GetConnector (Ctx, onConnector));
+			var connector = onConnector.Created.Task.WaitAsync (TimeSpan.FromSeconds (5)).Result;
+			try {
+				var wifi = new TalsaliaWifi (Ctx);
+				wifi.EnableWifi (false);
+				Assert.False (connector.SetCurrentWifiStaticIp (InetAddress.GetByName ("10.18.0.50"), 16, InetAddress.GetByName ("10.18.0.1"), null, null));
+				wifi.EnableWifi (true);
+				Assert.Same (RESULT.Ok, wifi.EnableNetwork (false, "Yard-18"));
+				Assert.False (connector.SetCurrentWifiStaticIp (InetAddress.GetByName ("10.18.0.50"), 16, InetAddress.GetByName ("10.18.0.1"), null, null));
+			} finally {
+				connector.Close ();
+			}
+			Assert.Null (IpOf (id));
 		}
 
 		[Fact]
