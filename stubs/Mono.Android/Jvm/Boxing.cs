@@ -1,6 +1,6 @@
 // Stand-in for the Java class library (part of stubs/Mono.Android): java.lang's Comparable and the boxed
 // numbers (Number, Integer, Long, Double) that C# hands to Java as a Java.Lang.Object, compared, shown and
-// hashed as Java does.
+// hashed as Java does; Integer.TYPE (int.class) and Boolean, for reflection's arguments and results.
 using System.Globalization;
 
 namespace Jvm.java.lang {
@@ -16,6 +16,7 @@ namespace Jvm.java.lang {
 
 	[JavaClass ("java/lang/Integer")]
 	public sealed class Integer : Number, Comparable {
+		public static readonly JClass TYPE = new JClass ("int") { primitive = "I" };
 		readonly int value;
 		public Integer (int value) { this.value = value; }
 		public static Integer valueOf (int i) => new Integer (i);
@@ -25,6 +26,17 @@ namespace Jvm.java.lang {
 		public override bool equals (object o) => o is Integer i && i.value == value;
 		public override int hashCode () => value;
 		public override string toString () => value.ToString (CultureInfo.InvariantCulture);
+	}
+
+	[JavaClass ("java/lang/Boolean")]
+	public sealed class Boolean : JObject {
+		readonly bool value;
+		public Boolean (bool value) { this.value = value; }
+		public static Boolean valueOf (bool b) => new Boolean (b);
+		public bool booleanValue () => value;
+		public override bool equals (object o) => o is Boolean b && b.value == value;
+		public override int hashCode () => value ? 1231 : 1237;
+		public override string toString () => value ? "true" : "false";
 	}
 
 	[JavaClass ("java/lang/Long")]

@@ -1,5 +1,6 @@
 // Stand-in for the Android runtime (part of stubs/Mono.Android): a Java class of the in-process JVM,
-// with its superclass, interfaces, methods and fields resolved by Java name and JNI signature.
+// with its superclass, interfaces, methods and fields resolved by Java name and JNI signature, and Java
+// reflection over it: Class.forName, getMethod and java.lang.reflect.Method.invoke.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -35,10 +36,29 @@ namespace Jvm {
 		internal readonly Dictionary<string, JMethod> methods = new Dictionary<string, JMethod> ();
 		internal readonly Dictionary<string, JField> fields = new Dictionary<string, JField> ();
 
+		/// <summary>A primitive type's descriptor ("I" for int.class); null for a class.</summary>
+		internal string primitive;
+
 		internal JClass (string name) { Name = name; }
 
 		public override string toString () => (IsInterface ? "interface " : "class ") + Name.Replace ('/', '.');
 		public string getName () => Name.Replace ('/', '.');
+
+		/// <summary>The class of a binary name ("android.view.InputEvent"); ClassNotFoundException when the classpath has none.</summary>
+		public static JClass forName (string className)
+			=> Vm.TryFindClass (className.Replace ('.', '/')) ?? throw new JavaThrown (new java.lang.ClassNotFoundException (className));
+
+		/// <summary>The public method of that name and parameter types, on this class or its supertypes; NoSuchMethodException when there is none.</summary>
+		public java.lang.reflect.Method getMethod (string name, JClass[] parameterTypes)
+		{
+			var ps = "(" + string.Concat (parameterTypes.Select (p => p.primitive ?? (p.Name.StartsWith ("[") ? p.Name : "L" + p.Name + ";"))) + ")";
+			var m = FindByParameters (name, ps) ?? throw new JavaThrown (new java.lang.NoSuchMethodException (getName () + "." + name + ps));
+			return new java.lang.reflect.Method (m);
+		}
+
+		JMethod FindByParameters (string name, string ps)
+			=> methods.Values.FirstOrDefault (m => m.Name == name && m.Signature.StartsWith (ps))
+				?? Super?.FindByParameters (name, ps) ?? Interfaces.Select (i => i.FindByParameters (name, ps)).FirstOrDefault (m => m != null);
 
 		public void Add (JMethod m)
 		{
@@ -175,6 +195,27 @@ namespace Jvm {
 			var a = t.GetCustomAttribute<JavaClassAttribute> (false);
 			if (a != null) return "L" + a.Name + ";";
 			throw new NotSupportedException ("no Java type for " + t);
+		}
+	}
+}
+
+namespace Jvm.java.lang.reflect {
+	/// <summary>A method that Class.getMethod found: invoke calls it through the JVM by its name and signature, as JNI does.</summary>
+	[JavaClass ("java/lang/reflect/Method")]
+	public sealed class Method : JObject {
+		readonly JMethod method;
+
+		internal Method (JMethod method) { this.method = method; }
+
+		/// <summary>Calls the method on obj (the method that obj's class resolves; obj is ignored for a static one), primitive arguments unboxed and a primitive result boxed.</summary>
+		public object invoke (object obj, object[] args)
+		{
+			var (ps, ret) = Jni.Parse (method.Signature);
+			var a = new object [ps.Count];
+			for (int i = 0; i < a.Length; i++)
+				a [i] = ps [i].Length > 1 ? args [i] : args [i] is Number n ? (ps [i] == "F" || ps [i] == "D" ? n.doubleValue () : n.longValue ()) : args [i] is Boolean b ? b.booleanValue () : args [i];
+			var r = Vm.Call (obj, method, a, true);
+			return ret switch { "V" => null, "Z" => Boolean.valueOf ((bool) r), "I" => Integer.valueOf ((int) r), "J" => Long.valueOf ((long) r), "D" => Double.valueOf ((double) r), _ => r };
 		}
 	}
 }

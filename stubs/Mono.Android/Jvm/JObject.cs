@@ -156,6 +156,16 @@ namespace Jvm.java.lang {
 		public ArrayIndexOutOfBoundsException (string message) : base (message) { }
 	}
 
+	[JavaClass ("java/lang/ClassNotFoundException")]
+	public class ClassNotFoundException : Exception {
+		public ClassNotFoundException (string message) : base (message) { }
+	}
+
+	[JavaClass ("java/lang/NoSuchMethodException")]
+	public class NoSuchMethodException : Exception {
+		public NoSuchMethodException (string message) : base (message) { }
+	}
+
 	[JavaClass ("java/lang/Error")]
 	public class Error : Throwable {
 		public Error (string message) : base (message) { }

@@ -1,5 +1,5 @@
 // Stand-in for the Android framework's Java classes (part of stubs/Mono.Android): the Java side of the
-// android.* classes whose behaviour the bindings or the SDK's Java side rely on.
+// android.* classes whose behaviour the bindings or the SDK's Java side rely on: Parcel, Service, Application.
 using System.Collections.Generic;
 
 namespace Jvm.android.os {
@@ -38,6 +38,12 @@ namespace Jvm.android.os {
 }
 
 namespace Jvm.android.app {
+	/// <summary>A service that apps bind: onBind hands its binder.</summary>
+	[JavaClass ("android/app/Service")]
+	public abstract class Service : android.content.Context {
+		public abstract android.os.IBinder onBind (android.content.Intent intent);
+	}
+
 	/// <summary>The running app's Application: its Context.</summary>
 	[JavaClass ("android/app/Application")]
 	public class Application : android.content.Context {

@@ -1,14 +1,19 @@
 // Stand-in for the Android framework's Java classes (part of stubs/Mono.Android): android.view's KeyEvent (its
-// key codes by name, as keyCodeToString / keyCodeFromString give them) and the virtual keyboard's KeyCharacterMap
-// (the key events that type a text), android.util.SparseArray, and what the SDK reads of the app and the
-// installed packages: Context.getPackageName and android.content.pm.ResolveInfo.
+// key codes by name, as keyCodeToString / keyCodeFromString give them) on InputEvent, and the virtual keyboard's
+// KeyCharacterMap (the key events that type a text), the InputManager (system service "input", a hidden API) that
+// injects input events into the system (the simulated terminal, stubs/TalsaliaJava/Device, records them),
+// android.util.SparseArray, and what the SDK reads of the app and the installed packages: Context.getPackageName
+// and android.content.pm.ResolveInfo.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
 
 namespace Jvm.android.view {
+	[JavaClass ("android/view/InputEvent", Interfaces = new [] { "android/os/Parcelable" })]
+	public abstract class InputEvent : JObject { }
+
 	[JavaClass ("android/view/KeyEvent", Interfaces = new [] { "android/os/Parcelable" })]
-	public sealed class KeyEvent : JObject {
+	public sealed class KeyEvent : InputEvent {
 		public const int ACTION_DOWN = 0, ACTION_UP = 1, ACTION_MULTIPLE = 2, KEYCODE_UNKNOWN = 0, META_SHIFT_ON = 1;
 
 		// the key codes 0..110 by name (KEYCODE_<name>), then the few beyond that the terminal's keys use
@@ -105,6 +110,19 @@ namespace Jvm.android.view {
 			}
 			return r.ToArray ();
 		}
+	}
+}
+
+namespace Jvm.android.hardware.input {
+	/// <summary>The system's input manager: the terminal provides it as its system service "input".</summary>
+	[JavaClass ("android/hardware/input/InputManager")]
+	public abstract class InputManager : JObject {
+		public const int INJECT_INPUT_EVENT_MODE_ASYNC = 0, INJECT_INPUT_EVENT_MODE_WAIT_FOR_FINISH = 2;
+
+		public static InputManager getInstance () => (InputManager) Host.GetSystemService (null, "input");
+
+		/// <summary>Hands an event to the system: at once (ASYNC) or once it is handled (WAIT_FOR_FINISH).</summary>
+		public abstract bool injectInputEvent (view.InputEvent @event, int mode);
 	}
 }
 
