@@ -2,13 +2,17 @@
 // key remap service (com.prinelio.keyremap, an IRemapAPI binder) keeps (per key: the key code label or the shortcut
 // set on it), the mappings of its programmable keys P1..P3 (per key: a key code, a shortcut's app id or an Intent),
 // the key code mapped on the barcode trigger, the keyboard wedge's settings (enabled, suffix, registered apps), the
-// apps installed (that shortcuts launch), and the key events injected into the system, recorded in order. It
-// registers the remap service and the key mapping services of the SDK's mapper managers with the host.
+// apps installed (that shortcuts launch), and the key events injected into the system through its InputManager
+// (system service "input"), recorded in order. It registers the remap service, the key mapping services of the SDK's
+// mapper managers (the C-One Gen2 one is the SDK's own MappingService) and the InputManager with the host.
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
+using Jvm;
 using Jvm.android;
+using Jvm.android.hardware.input;
 using Jvm.android.os;
+using Jvm.android.view;
 using TalsaliaJava.fr.ralsadex.sdk.keyremapper.cfive;
 
 namespace TalsaliaJava.Device {
@@ -33,9 +37,13 @@ namespace TalsaliaJava.Device {
 		internal static void AddKeyServices ()
 		{
 			Host.AddService (new Host.BoundService { Action = KeyMapperImpl.BIND, Package = KeyMapperImpl.ID, ClassName = KeyMapperImpl.BIND, OnBind = i => new RemapService () });
-			foreach (var action in new [] { fr.ralsadex.sdk.mapping.cone.gen2.Gen2MapperImpl.Manager.ACTION, fr.ralsadex.sdk.mapping.cfive.gen2.Gen2MapperImpl.Manager.ACTION,
-					fr.ralsadex.sdk.mapping.cfive.gen1.Gen1MapperImpl.Manager.ACTION })
+			var coneGen2 = new fr.ralsadex.sdk.mapping.cone.gen2.MappingService ();
+			Host.AddService (new Host.BoundService { Action = fr.ralsadex.sdk.mapping.cone.gen2.Gen2MapperImpl.Manager.ACTION, Package = SystemServicePackage,
+				ClassName = fr.ralsadex.sdk.mapping.cone.gen2.Gen2MapperImpl.Manager.ACTION, OnBind = i => (JObject) coneGen2.onBind (i) });
+			foreach (var action in new [] { fr.ralsadex.sdk.mapping.cfive.gen2.Gen2MapperImpl.Manager.ACTION, fr.ralsadex.sdk.mapping.cfive.gen1.Gen1MapperImpl.Manager.ACTION })
 				Host.AddService (new Host.BoundService { Action = action, Package = SystemServicePackage, ClassName = action, OnBind = i => new Binder () });
+			var input = new InputService ();
+			Host.AddSystemService ("input", context => input);
 		}
 
 		/// <summary>The remap table: what key is remapped to (a key code label or a shortcut), null for none; null value removes.</summary>
@@ -77,6 +85,16 @@ namespace TalsaliaJava.Device {
 
 		/// <summary>The key events injected so far, oldest first.</summary>
 		public static KeyStroke[] InjectedKeys { get { lock (keys) return injected.ToArray (); } }
+
+		/// <summary>The input manager: records each key event injected, whatever the mode.</summary>
+		sealed class InputService : InputManager {
+			public override bool injectInputEvent (InputEvent e, int mode)
+			{
+				var k = (KeyEvent) e;
+				Inject (new KeyStroke (k.getAction (), k.getKeyCode (), k.getMetaState (), k.getCharacters ()));
+				return true;
+			}
+		}
 	}
 
 	/// <summary>The key remap service's binder: it keeps the remap table of the terminal.</summary>

@@ -1,12 +1,17 @@
-// Stand-in for the Talsalia SDK's Java jar (stubs/TalsaliaJava): fr.ralsadex.sdk.keyboardwedge: the EventSender that
-// injects key events into the system (EventSender.Factory's EventSenderSync, on EventSenderBase: sendKeyCode makes
-// the KeyEvent, checkKeyEvent stamps it), and TalsaliaKeyboardWedge, whose settings (enabled, suffix, registered
-// apps) the terminal keeps, and which types data, then the suffix, as key events of the virtual keyboard.
+// Stand-in for the Talsalia SDK's Java jar (stubs/TalsaliaJava): fr.ralsadex.sdk.keyboardwedge: the EventSenders that
+// inject key events into the system through the InputManager (EventSender.Factory's EventSenderSync, and
+// EventSenderAsync, which invokes the injectInputEvent Method the app found by reflection; both on EventSenderBase:
+// sendKeyCode makes the KeyEvent, checkKeyEvent stamps it), and TalsaliaKeyboardWedge, whose settings (enabled,
+// suffix, registered apps) the terminal keeps, and which types data, then the suffix, as key events of the virtual
+// keyboard.
 using System;
 using System.Text;
 using Jvm;
 using Jvm.android.content;
+using Jvm.android.hardware.input;
 using Jvm.android.view;
+using Integer = Jvm.java.lang.Integer;
+using Jvm.java.lang.reflect;
 using TalsaliaJava.Device;
 
 namespace TalsaliaJava.fr.ralsadex.sdk.keyboardwedge {
@@ -42,7 +47,7 @@ namespace TalsaliaJava.fr.ralsadex.sdk.keyboardwedge {
 		public virtual void sendEvent (KeyEvent e) => throw new JavaThrown (new Jvm.java.lang.Error ("AbstractMethodError: sendEvent"));
 	}
 
-	/// <summary>Injects each event before it returns: the terminal records it.</summary>
+	/// <summary>Injects each event before it returns: the InputManager hands it to the system and waits for it to be handled.</summary>
 	[JavaClass ("fr/ralsadex/sdk/keyboardwedge/EventSenderSync")]
 	public class EventSenderSync : EventSenderBase {
 		public EventSenderSync () { }
@@ -50,7 +55,21 @@ namespace TalsaliaJava.fr.ralsadex.sdk.keyboardwedge {
 		public override void sendEvent (KeyEvent evt)
 		{
 			if (Call ("checkKeyEvent", "(Landroid/view/KeyEvent;)Landroid/view/KeyEvent;", evt) is KeyEvent e)
-				Terminal.Inject (new Terminal.KeyStroke (e.getAction (), e.getKeyCode (), e.getMetaState (), e.getCharacters ()));
+				InputManager.getInstance ().injectInputEvent (e, InputManager.INJECT_INPUT_EVENT_MODE_WAIT_FOR_FINISH);
+		}
+	}
+
+	/// <summary>Injects each event without waiting for it: invokes the InputManager's injectInputEvent, the hidden Method it was handed, in asynchronous mode.</summary>
+	[JavaClass ("fr/ralsadex/sdk/keyboardwedge/EventSenderAsync")]
+	public class EventSenderAsync : EventSenderBase {
+		readonly Method injectInputEventMethod;
+
+		public EventSenderAsync (Context context, Method injectInputEventMethod) { this.injectInputEventMethod = injectInputEventMethod; }
+
+		public override void sendEvent (KeyEvent evt)
+		{
+			if (Call ("checkKeyEvent", "(Landroid/view/KeyEvent;)Landroid/view/KeyEvent;", evt) is KeyEvent e)
+				injectInputEventMethod.invoke (InputManager.getInstance (), new object [] { e, Integer.valueOf (InputManager.INJECT_INPUT_EVENT_MODE_ASYNC) });
 		}
 	}
 

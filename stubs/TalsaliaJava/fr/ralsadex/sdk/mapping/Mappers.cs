@@ -1,9 +1,11 @@
 // Stand-in for the Talsalia SDK's Java jar (stubs/TalsaliaJava): the terminals' mappers of the programmable keys —
 // a C-One's Gen1MapperImpl (made with a Context) and Gen2MapperImpl, a C-Five's Gen1MapperImpl and Gen2MapperImpl
 // (each handed by its Manager, which binds the terminal's key mapping service of its action; closing the mapper
-// unbinds it) — the C-Five's CfiveFactory, and the key defines of the C-One and the C-Five Gen1 mappers.
+// unbinds it) — the C-One Gen2 mapper's MappingService (the service its Manager binds, that the terminal serves),
+// the C-Five's CfiveFactory, and the key defines of the C-One and the C-Five Gen1 mappers.
 using System;
 using Jvm;
+using Jvm.android.app;
 using Jvm.android.content;
 using Jvm.android.os;
 using Jvm.android.util;
@@ -49,6 +51,16 @@ namespace TalsaliaJava.fr.ralsadex.sdk.mapping.cone.gen2 {
 
 			public static Manager get () => instance;
 		}
+	}
+
+	/// <summary>The key mapping service that Gen2MapperImpl.Manager binds: onBind hands its binder.</summary>
+	[JavaClass ("fr/ralsadex/sdk/mapping/cone/gen2/MappingService")]
+	public class MappingService : Service {
+		readonly Binder binder = new Binder ();
+
+		public MappingService () { }
+
+		public override IBinder onBind (Intent intent) => binder;
 	}
 }
 

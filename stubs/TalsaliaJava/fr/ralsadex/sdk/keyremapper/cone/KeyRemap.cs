@@ -1,10 +1,13 @@
 // Stand-in for the Talsalia SDK's Java jar (stubs/TalsaliaJava): fr.ralsadex.sdk.keyremapper.cone.KeyRemap, which
 // remaps a C-One's programmable keys (PROGKEY1..3) to a key code label or an app shortcut through the terminal's
 // key remap service (IRemapAPI, bound by bindToService), and answers getMapping on its IncomingHandler (the main
-// thread) with what the service's remap table holds; and the OnGetResponseListener that hears that answer.
+// thread) with what the service's remap table holds; the OnGetResponseListener that hears that answer; the C-One's
+// KeyDefines (its programmable keys, KeyRemap's) and the SDK's own (obsolete) MappingService, whose binder is an
+// IRemapAPI over the terminal's remap table.
 using System;
 using System.Threading;
 using Jvm;
+using Jvm.android.app;
 using Jvm.android.content;
 using Jvm.android.os;
 using TalsaliaJava.com.prinelio.keyremap;
@@ -153,5 +156,22 @@ namespace TalsaliaJava.fr.ralsadex.sdk.keyremapper.cone {
 					((JObject) o [0]).Call ("onGetResponse", "(Ljava/lang/String;)V", o [1]);
 			}
 		}
+	}
+
+	/// <summary>The C-One's key defines: its programmable keys are KeyRemap's.</summary>
+	[JavaClass ("fr/ralsadex/sdk/keyremapper/cone/KeyDefines")]
+	public sealed class KeyDefines : JObject {
+		public static readonly int[] PROGRAMMABLEKEYS = KeyRemap.PROGRAMMABLEKEYS;
+		KeyDefines () { }
+	}
+
+	/// <summary>A key remap service: its binder is the remap service's, over the terminal's remap table.</summary>
+	[JavaClass ("fr/ralsadex/sdk/keyremapper/cone/MappingService")]
+	public class MappingService : Service {
+		readonly RemapService binder = new RemapService ();
+
+		public MappingService () { }
+
+		public override IBinder onBind (Intent intent) => binder;
 	}
 }
