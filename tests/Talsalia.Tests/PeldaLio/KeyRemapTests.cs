@@ -41,6 +41,8 @@ namespace Talsalia.Tests.PeldaLio {
 			try {
 				Assert.Same (RESULT.Ok, remap.Remap (Ctx, KeyRemap.GetProgKeyFromName (KeyRemap.KeyP2), KeyRemap.KeyEnter));
 				Assert.Equal ("ENTER", MappingOf (KeyRemap.Progkey2));
+				((Com.Prinelio.Keyremap.IRemapAPI) new MappingService ().OnBind (null)).SetKey (KeyRemap.Progkey2, KeyRemap.KeyTab);
+				Assert.Equal ("TAB", MappingOf (KeyRemap.Progkey2));
 			} finally {
 				remap.UnbindToService (Ctx);
 			}
@@ -69,6 +71,7 @@ namespace Talsalia.Tests.PeldaLio {
 			var remap = KeyRemap.Instance;
 			Assert.Same (RESULT.NotConnected, remap.Remap (Ctx, KeyRemap.Progkey1, KeyRemap.KeyA));
 			Assert.Equal (new [] { KeyRemap.Progkey1, KeyRemap.Progkey2, KeyRemap.Progkey3 }, KeyRemap.Programmablekeys);
+			Assert.Equal (KeyRemap.Programmablekeys, FR.Ralsadex.Sdk.Keyremapper.Cone.KeyDefines.Programmablekeys);
 			Assert.Contains (KeyRemap.KeyRightCamera, KeyRemap.Keycodelabels);
 			Assert.Equal (KeyRemap.ErrorFail, KeyRemap.GetProgKeyFromName ("P4"));
 			remap.BindToService (Ctx);

@@ -35,6 +35,17 @@ namespace Talsalia.Tests.PeldaLio {
 		}
 
 		[Fact]
+		public void AsyncSenderInjectsThroughTheHiddenInputManagerMethodAndDropsRejectedEvents ()
+		{
+			var mark = Terminal.InjectedKeys.Length;
+			var inject = Java.Lang.Class.ForName ("android.hardware.input.InputManager").GetMethod ("injectInputEvent", Java.Lang.Class.ForName ("android.view.InputEvent"), Java.Lang.Integer.Type);
+			var sender = new EventSenderAsync (Ctx, inject);
+			sender.SendEvent (new KeyEvent (KeyEventActions.Down, Keycode.Enter));
+			sender.SendEvent (new KeyEvent ((KeyEventActions) 7, Keycode.Enter));
+			Assert.Equal (new [] { new Stroke (Down, 66, 0, null) }, InjectedSince (mark));
+		}
+
+		[Fact]
 		public void WedgeKeepsItsSettingsAndTypesNothingWhileDisabled ()
 		{
 			TalsaliaKeyboardWedge.SetSuffix (Ctx, "\t");
