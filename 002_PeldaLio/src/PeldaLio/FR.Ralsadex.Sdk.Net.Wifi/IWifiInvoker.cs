@@ -97,7 +97,7 @@ namespace FR.Ralsadex.Sdk.Net.Wifi {
 			JNIEnv.DeleteLocalRef (native_p4);
 		}
 
-		static IntPtr id_asBinder;
+		IntPtr id_asBinder;
 		public unsafe global::Android.OS.IBinder AsBinder ()
 		{
 			if (id_asBinder == IntPtr.Zero)
