@@ -498,7 +498,7 @@ namespace FR.Ralsadex.Service.Serial {
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
-		static IntPtr id_asBinder;
+		IntPtr id_asBinder;
 		public unsafe global::Android.OS.IBinder AsBinder ()
 		{
 			if (id_asBinder == IntPtr.Zero)
