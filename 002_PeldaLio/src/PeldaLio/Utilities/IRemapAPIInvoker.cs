@@ -240,7 +240,7 @@ namespace Utilities {
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_removeAll);
 		}
 
-		static IntPtr id_asBinder;
+		IntPtr id_asBinder;
 		public unsafe global::Android.OS.IBinder AsBinder ()
 		{
 			if (id_asBinder == IntPtr.Zero)
