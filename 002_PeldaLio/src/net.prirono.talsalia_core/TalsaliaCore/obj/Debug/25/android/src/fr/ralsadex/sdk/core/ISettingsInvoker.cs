@@ -191,7 +191,7 @@ namespace FR.Ralsadex.Sdk.Core {
 			return __ret;
 		}
 
-		static IntPtr id_asBinder;
+		IntPtr id_asBinder;
 		public unsafe global::Android.OS.IBinder AsBinder ()
 		{
 			if (id_asBinder == IntPtr.Zero)
