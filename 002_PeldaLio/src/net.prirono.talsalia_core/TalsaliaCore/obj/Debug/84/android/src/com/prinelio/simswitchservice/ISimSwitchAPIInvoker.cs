@@ -106,7 +106,7 @@ namespace Com.Prinelio.Simswitchservice {
 			}
 		}
 
-		static IntPtr id_asBinder;
+		IntPtr id_asBinder;
 		public unsafe global::Android.OS.IBinder AsBinder ()
 		{
 			if (id_asBinder == IntPtr.Zero)
