@@ -55,12 +55,12 @@ namespace FR.Ralsadex.Sdk.Priretra {
 			const string __id = "(B)V";
 
 			try {
-				JniArgumentValue* __w = stackalloc JniArgumentValue [1];
-				__w [0] = new JniArgumentValue (address);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (address);
 
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __w);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance (__id, this, __w);
+				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {
 			}
 		}
@@ -76,13 +76,13 @@ namespace FR.Ralsadex.Sdk.Priretra {
 			const string __id = "(BB)V";
 
 			try {
-				JniArgumentValue* __w = stackalloc JniArgumentValue [2];
-				__w [0] = new JniArgumentValue (address);
-				__w [1] = new JniArgumentValue (value);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (address);
+				__args [1] = new JniArgumentValue (value);
 
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __w);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance (__id, this, __w);
+				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {
 			}
 		}

@@ -349,11 +349,11 @@ namespace Android.Net.Ethernet   {
 			return cb_setNetMask_Ljava_lang_String_;
 		}
 
-		static void n_SetNetMask_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_ip)
+		static void n_SetNetMask_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_mask)
 		{
 			global::Android.Net.Ethernet.EthernetManager __this = global::Java.Lang.Object.GetObject<global::Android.Net.Ethernet.EthernetManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string ip = JNIEnv.GetString (native_ip, JniHandleOwnership.DoNotTransfer);
-			__this.NetMask = ip;
+			string mask = JNIEnv.GetString (native_mask, JniHandleOwnership.DoNotTransfer);
+			__this.NetMask = mask;
 		}
 
 		public virtual unsafe string NetMask {
@@ -366,13 +366,13 @@ namespace Android.Net.Ethernet   {
 			[Register ("setNetMask", "(Ljava/lang/String;)V", "GetSetNetMask_Ljava_lang_String_Handler")]
 			set {
 				const string __id = "setNetMask.(Ljava/lang/String;)V";
-				IntPtr native_ip = JNIEnv.NewString (value);
+				IntPtr native_mask = JNIEnv.NewString (value);
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (native_ip);
+					__args [0] = new JniArgumentValue (native_mask);
 					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 				} finally {
-					JNIEnv.DeleteLocalRef (native_ip);
+					JNIEnv.DeleteLocalRef (native_mask);
 				}
 			}
 		}

@@ -123,8 +123,8 @@ namespace Android.Net.Ethernet
 			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
 
-			var __this = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
-			SetHandle (__this.Handle, JniHandleOwnership.TransferLocalRef);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
 		}
 		private static Delegate cb_asBinder;

@@ -402,11 +402,11 @@ namespace FR.Ralsadex.Sdk.Utils.Net.Ethernet
 			return cb_setNetMask_Ljava_lang_String_;
 		}
 
-		static void n_SetNetMask_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_ip)
+		static void n_SetNetMask_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_mask)
 		{
 			global::FR.Ralsadex.Sdk.Utils.Net.Ethernet.EthernetManager __this = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Utils.Net.Ethernet.EthernetManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string ip = JNIEnv.GetString (native_ip, JniHandleOwnership.DoNotTransfer);
-			__this.NetMask = ip;
+			string mask = JNIEnv.GetString (native_mask, JniHandleOwnership.DoNotTransfer);
+			__this.NetMask = mask;
 		}
 
 #pragma warning restore 0169

@@ -229,8 +229,8 @@ namespace FR.Ralsadex.Sdk.Utils.Tasks
         static bool n_HandleMessage_Landroid_os_Message_ (IntPtr jnienv, IntPtr native__this, IntPtr native_msg)
         {
             AsyncRunnableTask __this = global::Java.Lang.Object.GetObject<AsyncRunnableTask> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            global::Android.OS.Message __two_msg = global::Java.Lang.Object.GetObject<global::Android.OS.Message> (native_msg, JniHandleOwnership.DoNotTransfer);
-            bool __result = __this.HandleMessage (__two_msg);
+            global::Android.OS.Message msg = global::Java.Lang.Object.GetObject<global::Android.OS.Message> (native_msg, JniHandleOwnership.DoNotTransfer);
+            bool __result = __this.HandleMessage (msg);
             return __result;
         }
     #pragma warning restore 1591
@@ -261,8 +261,8 @@ namespace FR.Ralsadex.Sdk.Utils.Tasks
         static void n_OnCancel_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_param)
         {
             AsyncRunnableTask __this = global::Java.Lang.Object.GetObject<AsyncRunnableTask> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            global::Java.Lang.Object __one_param = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_param, JniHandleOwnership.DoNotTransfer);
-            __this.OnCancel (__one_param);
+            global::Java.Lang.Object param = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_param, JniHandleOwnership.DoNotTransfer);
+            __this.OnCancel (param);
         }
     #pragma warning restore 1591
 
@@ -292,8 +292,8 @@ namespace FR.Ralsadex.Sdk.Utils.Tasks
         static void n_OnDone_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_param)
         {
             AsyncRunnableTask __this = global::Java.Lang.Object.GetObject<AsyncRunnableTask> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            global::Java.Lang.Object __one_param = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_param, JniHandleOwnership.DoNotTransfer);
-            __this.OnDone (__one_param);
+            global::Java.Lang.Object param = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_param, JniHandleOwnership.DoNotTransfer);
+            __this.OnDone (param);
         }
     #pragma warning restore 1591
 
@@ -319,8 +319,8 @@ namespace FR.Ralsadex.Sdk.Utils.Tasks
         static void n_OnTimeout_Lfr_ralsadex_sdk_utils_tasks_AsyncRunnable_ITimeout_ (IntPtr jnienv, IntPtr native__this, IntPtr native_timeout)
         {
             AsyncRunnableTask __this = global::Java.Lang.Object.GetObject<AsyncRunnableTask> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            global::FR.Ralsadex.Sdk.Utils.Tasks.IAsyncRunnableTimeout __one_timeout = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Utils.Tasks.IAsyncRunnableTimeout> (native_timeout, JniHandleOwnership.DoNotTransfer);
-            __this.OnTimeout (__one_timeout);
+            global::FR.Ralsadex.Sdk.Utils.Tasks.IAsyncRunnableTimeout timeout = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Utils.Tasks.IAsyncRunnableTimeout> (native_timeout, JniHandleOwnership.DoNotTransfer);
+            __this.OnTimeout (timeout);
         }
     #pragma warning restore 1591
 
@@ -372,8 +372,8 @@ namespace FR.Ralsadex.Sdk.Utils.Tasks
         static void n_SetListener_Lfr_ralsadex_sdk_utils_tasks_AsyncRunnableListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_listener)
         {
             AsyncRunnableTask __this = global::Java.Lang.Object.GetObject<AsyncRunnableTask> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            global::FR.Ralsadex.Sdk.Utils.Tasks.IAsyncRunnableListener __one_listener = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Utils.Tasks.IAsyncRunnableListener> (native_listener, JniHandleOwnership.DoNotTransfer);
-            __this.SetListener (__one_listener);
+            global::FR.Ralsadex.Sdk.Utils.Tasks.IAsyncRunnableListener listener = global::Java.Lang.Object.GetObject<global::FR.Ralsadex.Sdk.Utils.Tasks.IAsyncRunnableListener> (native_listener, JniHandleOwnership.DoNotTransfer);
+            __this.SetListener (listener);
         }
     #pragma warning restore 1591
 
@@ -405,8 +405,8 @@ namespace FR.Ralsadex.Sdk.Utils.Tasks
         static void n_SetWatchdog_JLjava_lang_Object_I (IntPtr jnienv, IntPtr native__this, long timeout, IntPtr native_param, int resId)
         {
             AsyncRunnableTask __this = global::Java.Lang.Object.GetObject<AsyncRunnableTask> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            global::Java.Lang.Object __one_param = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_param, JniHandleOwnership.DoNotTransfer);
-            __this.SetWatchdog (timeout, __one_param, resId);
+            global::Java.Lang.Object param = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_param, JniHandleOwnership.DoNotTransfer);
+            __this.SetWatchdog (timeout, param, resId);
         }
     #pragma warning restore 1591
 
