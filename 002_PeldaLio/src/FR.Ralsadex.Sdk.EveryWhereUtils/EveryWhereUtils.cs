@@ -42,7 +42,7 @@ namespace FR.Ralsadex.Sdk.EveryWhereUtils
 
         public void Power(IPeripheral peripheral, bool value)
         {
-            LazyEveryWhereUtils.Value.Power((IPeripheral)peripheral, value);
+            LazyEveryWhereUtils.Value.Power(peripheral, value);
         }
     }
 }

@@ -75,10 +75,10 @@ namespace FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals
 
             JValue[] arguments =
             {
-                new JValue((IJavaObject)peripheralType),
-                new JValue((IJavaObject)manufacturer),
-                new JValue((IJavaObject)model),
-                new JValue((IJavaObject)interfaceType)
+                new JValue(peripheralType),
+                new JValue(manufacturer),
+                new JValue(model),
+                new JValue(interfaceType)
             };
             return JNIEnv.CallBooleanMethod(Handle, id_getPower, arguments);
         }
@@ -93,10 +93,10 @@ namespace FR.Ralsadex.Sdk.Powermgmt.Cone.Peripherals
 
             JValue[] arguments =
             {
-                new JValue((IJavaObject)peripheralType),
-                new JValue((IJavaObject)manufacturer),
-                new JValue((IJavaObject)model),
-                new JValue((IJavaObject)interfaceType),
+                new JValue(peripheralType),
+                new JValue(manufacturer),
+                new JValue(model),
+                new JValue(interfaceType),
                 new JValue(powerValue)
             };
             JNIEnv.CallVoidMethod(Handle, id_setPower, arguments);

@@ -65,7 +65,7 @@ namespace FR.Ralsadex.Sdk.Powermgmt
 				id_build_Lfr_ralsadex_sdk_powermgmt_PowerMgmtFactory_Device_Lfr_ralsadex_sdk_utils_io_InstanceListener_ = JNIEnv.GetMethodID (class_ref, "build", "(Lfr/ralsadex/sdk/powermgmt/PowerMgmtFactory$Device;Lfr/ralsadex/sdk/utils/io/InstanceListener;)V");
 			JValue* args = stackalloc JValue [2];
 			args [0] = new JValue (type);
-			args [1] = new JValue ((IJavaObject) instanceListener);
+			args [1] = new JValue (instanceListener);
 			JNIEnv.CallVoidMethod (Handle, id_build_Lfr_ralsadex_sdk_powermgmt_PowerMgmtFactory_Device_Lfr_ralsadex_sdk_utils_io_InstanceListener_, args);
 		}
 
@@ -75,7 +75,7 @@ namespace FR.Ralsadex.Sdk.Powermgmt
 			if (id_build_Lfr_ralsadex_sdk_utils_io_InstanceListener_ == IntPtr.Zero)
 				id_build_Lfr_ralsadex_sdk_utils_io_InstanceListener_ = JNIEnv.GetMethodID (class_ref, "build", "(Lfr/ralsadex/sdk/utils/io/InstanceListener;)V");
 			JValue* args = stackalloc JValue [1];
-			args [0] = new JValue ((IJavaObject) instanceListener);
+			args [0] = new JValue (instanceListener);
 			JNIEnv.CallVoidMethod (Handle, id_build_Lfr_ralsadex_sdk_utils_io_InstanceListener_, args);
 		}
 
@@ -113,7 +113,7 @@ namespace FR.Ralsadex.Sdk.Powermgmt
 			if (id_setInterfaces_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Interfaces_ == IntPtr.Zero)
 				id_setInterfaces_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Interfaces_ = JNIEnv.GetMethodID (class_ref, "setInterfaces", "(Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Interfaces;)Lfr/ralsadex/sdk/powermgmt/PowerMgmtFactory;");
 			JValue* args = stackalloc JValue [1];
-			args [0] = new JValue ((IJavaObject) interfaces);
+			args [0] = new JValue (interfaces);
 			return Java.Lang.Object.GetObject<PowerMgmtFactory> (JNIEnv.CallObjectMethod (Handle, id_setInterfaces_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Interfaces_, args), JniHandleOwnership.TransferLocalRef);
 		}
 
@@ -123,7 +123,7 @@ namespace FR.Ralsadex.Sdk.Powermgmt
 			if (id_setManufacturers_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Manufacturers_ == IntPtr.Zero)
 				id_setManufacturers_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Manufacturers_ = JNIEnv.GetMethodID (class_ref, "setManufacturers", "(Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Manufacturers;)Lfr/ralsadex/sdk/powermgmt/PowerMgmtFactory;");
 			JValue* args = stackalloc JValue [1];
-			args [0] = new JValue ((IJavaObject) manufacturers);
+			args [0] = new JValue (manufacturers);
 			return Java.Lang.Object.GetObject<PowerMgmtFactory> (JNIEnv.CallObjectMethod (Handle, id_setManufacturers_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Manufacturers_, args), JniHandleOwnership.TransferLocalRef);
 		}
 
@@ -133,7 +133,7 @@ namespace FR.Ralsadex.Sdk.Powermgmt
 			if (id_setModels_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Models_ == IntPtr.Zero)
 				id_setModels_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Models_ = JNIEnv.GetMethodID (class_ref, "setModels", "(Lfr/ralsadex/sdk/powermgmt/PowerMgmt$Models;)Lfr/ralsadex/sdk/powermgmt/PowerMgmtFactory;");
 			JValue* args = stackalloc JValue [1];
-			args [0] = new JValue ((IJavaObject) models);
+			args [0] = new JValue (models);
 			return Java.Lang.Object.GetObject<PowerMgmtFactory> (JNIEnv.CallObjectMethod (Handle, id_setModels_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_Models_, args), JniHandleOwnership.TransferLocalRef);
 		}
 
@@ -143,7 +143,7 @@ namespace FR.Ralsadex.Sdk.Powermgmt
 			if (id_setNotifier_Lfr_ralsadex_sdk_powermgmt_PowerUtilsNotifier_ == IntPtr.Zero)
 				id_setNotifier_Lfr_ralsadex_sdk_powermgmt_PowerUtilsNotifier_ = JNIEnv.GetMethodID (class_ref, "setNotifier", "(Lfr/ralsadex/sdk/powermgmt/PowerUtilsNotifier;)Lfr/ralsadex/sdk/powermgmt/PowerMgmtFactory;");
 			JValue* args = stackalloc JValue [1];
-			args [0] = new JValue ((IJavaObject) notifier);
+			args [0] = new JValue (notifier);
 			return Java.Lang.Object.GetObject<PowerMgmtFactory> (JNIEnv.CallObjectMethod (Handle, id_setNotifier_Lfr_ralsadex_sdk_powermgmt_PowerUtilsNotifier_, args), JniHandleOwnership.TransferLocalRef);
 		}
 
@@ -153,7 +153,7 @@ namespace FR.Ralsadex.Sdk.Powermgmt
 			if (id_setPeripheralTypes_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_PeripheralTypes_ == IntPtr.Zero)
 				id_setPeripheralTypes_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_PeripheralTypes_ = JNIEnv.GetMethodID (class_ref, "setPeripheralTypes", "(Lfr/ralsadex/sdk/powermgmt/PowerMgmt$PeripheralTypes;)Lfr/ralsadex/sdk/powermgmt/PowerMgmtFactory;");
 			JValue* args = stackalloc JValue [1];
-			args [0] = new JValue ((IJavaObject) peripheralTypes);
+			args [0] = new JValue (peripheralTypes);
 			return Java.Lang.Object.GetObject<PowerMgmtFactory> (JNIEnv.CallObjectMethod (Handle, id_setPeripheralTypes_Lfr_ralsadex_sdk_powermgmt_PowerMgmt_PeripheralTypes_, args), JniHandleOwnership.TransferLocalRef);
 		}
 

@@ -40,9 +40,7 @@ namespace FR.Ralsadex.Sdk.Prefs
 				return;
 
 			JValue* __args = stackalloc JValue [1];
-			JValue __v;
-			__v = new JValue (ctx);
-			__args [0] = __v;
+			__args [0] = new JValue (ctx);
 			if (GetType () != typeof (TalsaliaPrefs)) {
 				SetHandle (
 						JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", __args),
