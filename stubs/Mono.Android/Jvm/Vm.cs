@@ -310,7 +310,7 @@ namespace Jvm {
 		{
 			if (e.Throwable is java.lang.JavaProxyThrowable p)
 				return p.Inner;
-			return (Exception) Java.Lang.Object.GetObject<Java.Lang.Throwable> (NewRef (e.Throwable), JniHandleOwnership.TransferLocalRef);
+			return Java.Lang.Object.GetObject<Java.Lang.Throwable> (NewRef (e.Throwable), JniHandleOwnership.TransferLocalRef);
 		}
 
 		// --- ids ---

@@ -46,7 +46,7 @@ namespace TalsaliaJava.Device {
 		const byte OutputFormat = 50;
 
 		/// <summary>Factory settings by address: output format, tag type, delay time, baud rate, timing.</summary>
-		static readonly (byte address, byte value) [] factory = { (50, 0), (51, 3), (53, 5), (56, 4), (57, 1) };
+		static readonly (byte address, byte value) [] factory = { (OutputFormat, 0), (51, 3), (53, 5), (56, 4), (57, 1) };
 
 		readonly SerialPort port;
 		readonly List<byte> input = new List<byte> ();

@@ -62,7 +62,7 @@ namespace TalsaliaJava.Device {
 			EthernetAvailabilityChanged?.Invoke (available);
 		}
 
-		public static bool EthernetConnected => ethernetAvailable && EthernetState == 2;
+		public static bool EthernetConnected => ethernetAvailable && EthernetState == android.net.EthernetManager.ETHERNET_STATE_ENABLED;
 
 		// --- mobile data and APNs ---
 

@@ -155,17 +155,17 @@ namespace Java.Interop {
 			readonly JniPeerMembers m;
 			internal JniInstanceFields (JniPeerMembers members) { m = members; }
 
-			JField F (string encodedMember)
+			JField Field (string encodedMember)
 			{
 				var (name, sig) = Split (encodedMember);
 				return Vm.Field (Vm.FieldId (m.JniPeerType.Class, name, sig, false));
 			}
 
 			T Get<T> (string encodedMember, IJavaPeerable self)
-				=> Jni.Guard (() => (T) Jni.Ret (F (encodedMember).Info.GetValue (Vm.Deref (self.PeerReference.Handle)), typeof (T)));
+				=> Jni.Guard (() => (T) Jni.Ret (Field (encodedMember).Info.GetValue (Vm.Deref (self.PeerReference.Handle)), typeof (T)));
 
 			void Set (string encodedMember, IJavaPeerable self, object value)
-				=> Jni.Guard<object> (() => { var f = F (encodedMember); f.Info.SetValue (Vm.Deref (self.PeerReference.Handle), Vm.Coerce (value, f.Info.FieldType)); return null; });
+				=> Jni.Guard<object> (() => { var f = Field (encodedMember); f.Info.SetValue (Vm.Deref (self.PeerReference.Handle), Vm.Coerce (value, f.Info.FieldType)); return null; });
 
 			public int GetInt32Value (string encodedMember, IJavaPeerable self) => Get<int> (encodedMember, self);
 			public long GetInt64Value (string encodedMember, IJavaPeerable self) => Get<long> (encodedMember, self);
@@ -179,18 +179,18 @@ namespace Java.Interop {
 			readonly JniPeerMembers m;
 			internal JniStaticFields (JniPeerMembers members) { m = members; }
 
-			JField F (string encodedMember)
+			JField Field (string encodedMember)
 			{
 				var (name, sig) = Split (encodedMember);
 				return Vm.Field (Vm.FieldId (m.JniPeerType.Class, name, sig, true));
 			}
 
 			public JniObjectReference GetObjectValue (string encodedMember)
-				=> new JniObjectReference (Jni.Guard (() => Vm.NewRef (F (encodedMember).Info.GetValue (null))));
-			public int GetInt32Value (string encodedMember) => Jni.Guard (() => (int) Vm.Coerce (F (encodedMember).Info.GetValue (null), typeof (int)));
+				=> new JniObjectReference (Jni.Guard (() => Vm.NewRef (Field (encodedMember).Info.GetValue (null))));
+			public int GetInt32Value (string encodedMember) => Jni.Guard (() => (int) Vm.Coerce (Field (encodedMember).Info.GetValue (null), typeof (int)));
 
 			void Set (string encodedMember, object value)
-				=> Jni.Guard<object> (() => { var f = F (encodedMember); f.Info.SetValue (null, Vm.Coerce (value, f.Info.FieldType)); return null; });
+				=> Jni.Guard<object> (() => { var f = Field (encodedMember); f.Info.SetValue (null, Vm.Coerce (value, f.Info.FieldType)); return null; });
 
 			public void SetValue (string encodedMember, int value) => Set (encodedMember, value);
 			public void SetValue (string encodedMember, bool value) => Set (encodedMember, value);

@@ -55,7 +55,7 @@ namespace TalsaliaJava.android.net.ethernet {
 		public string[] getDeviceNameList () => (string[]) service.Call ("getDeviceNameList", "()[Ljava/lang/String;");
 		/// <summary>Back to DHCP.</summary>
 		public void setDefaultConf () => Set ("setMode", "dhcp");
-		public void setEnabled (bool enable) => service.Call ("setState", "(I)V", enable ? 2 : 1);
+		public void setEnabled (bool enable) => service.Call ("setState", "(I)V", enable ? net.EthernetManager.ETHERNET_STATE_ENABLED : net.EthernetManager.ETHERNET_STATE_DISABLED);
 		public void updateDevInfo () => service.Call ("updateDevInfo", "()V");
 		public void updateProxyInfo (string host, string port, string el) => service.Call ("updateProxyInfo", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", host, port, el);
 	}

@@ -29,7 +29,7 @@ namespace TalsaliaJava.fr.ralsadex.sdk.keyremapper {
 
 		/// <summary>The key code of a label: Android's KEYCODE_&lt;label&gt;, or the terminal's own for P1..P3 and TRIGGER_ALL; -1 for none.</summary>
 		public static int Code (string label) => label switch {
-			"P1" => 294, "P2" => 295, "P3" => 296, "TRIGGER_ALL" => 293,
+			"P1" => 294, "P2" => 295, "P3" => 296, "TRIGGER_ALL" => mapping.utils.MapperUtils.KEY_TRIGGER_ALL,
 			null => -1,
 			_ => KeyEvent.keyCodeFromString ("KEYCODE_" + label) is var c && c != KeyEvent.KEYCODE_UNKNOWN ? c : -1,
 		};

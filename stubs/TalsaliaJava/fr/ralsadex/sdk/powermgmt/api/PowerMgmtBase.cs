@@ -14,6 +14,7 @@ using Jvm.android.content;
 using TalsaliaJava.Device;
 using TalsaliaJava.fr.ralsadex.sdk.power.utils;
 using TalsaliaJava.fr.ralsadex.sdk.utils.core;
+using TalsaliaJava.fr.ralsadex.sdk.utils.usb;
 using RESULT = TalsaliaJava.fr.ralsadex.sdk.utils.core.TalsaliaResult.RESULT;
 
 namespace TalsaliaJava.fr.ralsadex.sdk.powermgmt.api {
@@ -107,7 +108,7 @@ namespace TalsaliaJava.fr.ralsadex.sdk.powermgmt.api {
 			[JType (Names.Models)] JObject models, [JType (Names.Interfaces)] JObject interfaces, bool powerValue)
 		{
 			Call ("invalidParams", Names.Ids + ")V", peripheralTypes, manufacturers, models, interfaces);
-			Notify (RESULT.INVALID_PARAM, powerValue, -1, -1);
+			Notify (RESULT.INVALID_PARAM, powerValue, UsbId.NOT_USB, UsbId.NOT_USB);
 		}
 
 		static string Name (JObject id) => id?.toString () ?? "null";
@@ -116,7 +117,7 @@ namespace TalsaliaJava.fr.ralsadex.sdk.powermgmt.api {
 		internal virtual IEnumerable<Ids> Known => Array.Empty<Ids> ();
 
 		/// <summary>Switches the peripheral's rail, and tells the notifier (no USB ids: -1).</summary>
-		internal virtual void Switch (Ids ids, bool on) => Notify (new PowerAble (ids.Rail).powerSync (holder.context, on), on, -1, -1);
+		internal virtual void Switch (Ids ids, bool on) => Notify (new PowerAble (ids.Rail).powerSync (holder.context, on), on, UsbId.NOT_USB, UsbId.NOT_USB);
 
 		internal void Notify (RESULT result, bool up, int vid, int pid) => holder.notifier?.Call (up ? "onPowerUp" : "onPowerDown", Names.OnPower, result, vid, pid);
 	}
@@ -130,6 +131,6 @@ namespace TalsaliaJava.fr.ralsadex.sdk.powermgmt.api {
 			[JType (Names.Models)] JObject model, [JType (Names.Interfaces)] JObject interfaceType) => false;
 
 		public override void setPower ([JType (Names.PeripheralTypes)] JObject peripheralType, [JType (Names.Manufacturers)] JObject manufacturer,
-			[JType (Names.Models)] JObject model, [JType (Names.Interfaces)] JObject interfaceType, bool powerValue) => Notify (RESULT.NOT_SUPPORTED, powerValue, -1, -1);
+			[JType (Names.Models)] JObject model, [JType (Names.Interfaces)] JObject interfaceType, bool powerValue) => Notify (RESULT.NOT_SUPPORTED, powerValue, UsbId.NOT_USB, UsbId.NOT_USB);
 	}
 }

@@ -43,12 +43,12 @@ namespace TalsaliaJava.fr.ralsadex.sdk.powermgmt.cone.utils {
 
 		[JavaClass ("fr/ralsadex/sdk/powermgmt/cone/utils/PowerUtils$Gpio")]
 		public sealed class Gpio : JEnum {
-			public static readonly Gpio ASK = new Gpio ("RFID_ASK_UCM108_GPIO", InterfacesCone.ScannerPort, -1, -1);
+			public static readonly Gpio ASK = new Gpio ("RFID_ASK_UCM108_GPIO", InterfacesCone.ScannerPort, UsbId.NOT_USB, UsbId.NOT_USB);
 			public static readonly Gpio CR20 = new Gpio ("PCSC_GEMALTO_CR20_USB", InterfacesCone.UsbGpioPort, 2278, 13367);
 			public static readonly Gpio CR30 = new Gpio ("PCSC_GEMALTO_CR30_USB", InterfacesCone.UsbGpioPort, 2278, 13440);
 			public static readonly Gpio FINGER_PRINT = new Gpio ("FP_IB_COLOMBO_USB", InterfacesCone.UsbGpioPort, 4415, 4352);
 			public static readonly Gpio FTDI_EXPANSION_PORT = new Gpio ("USB_HOST_PRINELIO_CONE_GPIO", InterfacesCone.ExpansionPort, 1027, 24592);
-			public static readonly Gpio ICLASS = new Gpio ("RFID_HID_ICLASSPROX_GPIO", InterfacesCone.ScannerPort, -1, -1);
+			public static readonly Gpio ICLASS = new Gpio ("RFID_HID_ICLASSPROX_GPIO", InterfacesCone.ScannerPort, UsbId.NOT_USB, UsbId.NOT_USB);
 			public static readonly Gpio OCR = new Gpio ("OCR_ACCESSIS_AI310E_USB", InterfacesCone.UsbGpioPort, 3104, 3104);
 			public static readonly Gpio OK5127CKMINI = new Gpio ("RFID_HID_OK5127CKMINI_USB", InterfacesCone.UsbGpioPort, 1899, 20775);
 			public static readonly Gpio RFID = new Gpio ("RFID_ELYCTIS_LF214_USB", InterfacesCone.UsbGpioPort, 8186, 2);

@@ -18,6 +18,7 @@ using TalsaliaJava.fr.ralsadex.sdk.power.utils;
 using TalsaliaJava.fr.ralsadex.sdk.powermgmt.api;
 using TalsaliaJava.fr.ralsadex.sdk.powermgmt.idplatform.identifiers;
 using TalsaliaJava.fr.ralsadex.sdk.utils.core;
+using TalsaliaJava.fr.ralsadex.sdk.utils.usb;
 using RESULT = TalsaliaJava.fr.ralsadex.sdk.utils.core.TalsaliaResult.RESULT;
 
 namespace TalsaliaJava.fr.ralsadex.sdk.powermgmt.idplatform {
@@ -53,7 +54,7 @@ namespace TalsaliaJava.fr.ralsadex.sdk.powermgmt.idplatform {
 			if (line == null)
 				Call ("invalidParams", Names.Ids + "Z)V", peripheralType, manufacturer, model, interfaceType, powerValue);
 			else
-				Notify (PowerScheduler.Result (() => PowerScheduler.Switch (getContext (), line, null, powerValue)), powerValue, -1, -1);
+				Notify (PowerScheduler.Result (() => PowerScheduler.Switch (getContext (), line, null, powerValue)), powerValue, UsbId.NOT_USB, UsbId.NOT_USB);
 		}
 	}
 }

@@ -14,7 +14,7 @@ namespace TalsaliaJava.fr.ralsadex.sdk.utils.tasks {
 	[JavaClass ("fr/ralsadex/sdk/utils/tasks/AsyncExecutorService")]
 	public class AsyncExecutorService : JObject, Handler_Callback, AsyncExecutor, AsyncRunnableListener, io.Disposable {
 		const int MSG_NEXT = 1;
-		const string Task = "L" + AsyncRunnableTask.TaskClass + ";";
+		const string AsyncRunnableDescriptor = "L" + AsyncRunnableTask.AsyncRunnableClass + ";";
 		enum Then { All, One, Pause }
 
 		readonly object gate = new object ();
@@ -27,14 +27,14 @@ namespace TalsaliaJava.fr.ralsadex.sdk.utils.tasks {
 
 		public AsyncExecutorService (HandlerThread handlerThread) { handler = new Handler (handlerThread?.getLooper (), this); }
 
-		[return: JType (AsyncRunnableTask.TaskClass)]
+		[return: JType (AsyncRunnableTask.AsyncRunnableClass)]
 		public JObject getCurrent () { lock (gate) return current; }
 		public bool isDisposed () { lock (gate) return disposed; }
 		public bool isExecuting () { lock (gate) return running; }
 		public State getState () { lock (gate) return state; }
 		public void setListener ([JType ("fr/ralsadex/sdk/utils/tasks/AsyncExecutorListener")] JObject listener) { lock (gate) this.listener = listener; }
 
-		public void add ([JType (AsyncRunnableTask.TaskClass)] JObject command)
+		public void add ([JType (AsyncRunnableTask.AsyncRunnableClass)] JObject command)
 		{
 			if (command == null)
 				throw new JavaThrown (new Jvm.java.lang.NullPointerException ("command"));
@@ -58,7 +58,7 @@ namespace TalsaliaJava.fr.ralsadex.sdk.utils.tasks {
 			lock (gate)
 				pending = queue.ToArray ();
 			foreach (var t in pending)
-				action.Call ("action", "(" + Task + ")V", t);
+				action.Call ("action", "(" + AsyncRunnableDescriptor + ")V", t);
 		}
 
 		/// <summary>Runs the queued tasks one after the other.</summary>
@@ -169,7 +169,7 @@ namespace TalsaliaJava.fr.ralsadex.sdk.utils.tasks {
 				l?.Call (notify, "()V");
 				return;
 			}
-			l?.Call ("beforeTask", "(" + Task + ")V", task);
+			l?.Call ("beforeTask", "(" + AsyncRunnableDescriptor + ")V", task);
 			task.Call ("run", "()V");
 		}
 
@@ -198,13 +198,13 @@ namespace TalsaliaJava.fr.ralsadex.sdk.utils.tasks {
 					handler.sendEmptyMessage (MSG_NEXT);
 			}
 			if (!cancelled)
-				l?.Call ("afterTask", "(" + Task + "Ljava/lang/Object;)V", task, param);
+				l?.Call ("afterTask", "(" + AsyncRunnableDescriptor + "Ljava/lang/Object;)V", task, param);
 			if (notify != null)
 				l?.Call (notify, "()V");
 		}
 
-		public void onDone ([JType (AsyncRunnableTask.TaskClass)] JObject task, object param) => handler.Post (() => Ended (task, param, false));
-		public void onCancel ([JType (AsyncRunnableTask.TaskClass)] JObject task, object param) => handler.Post (() => Ended (task, param, true));
+		public void onDone ([JType (AsyncRunnableTask.AsyncRunnableClass)] JObject task, object param) => handler.Post (() => Ended (task, param, false));
+		public void onCancel ([JType (AsyncRunnableTask.AsyncRunnableClass)] JObject task, object param) => handler.Post (() => Ended (task, param, true));
 
 		/// <summary>Cancels the running task and drops the queue; the executor runs nothing more.</summary>
 		public void dispose ()

@@ -13,7 +13,7 @@ namespace TalsaliaJava.fr.ralsadex.sdk.utils.tasks {
 	public class AsyncRunnableTask : JObject, Handler_Callback, AsyncRunnable, Jvm.java.lang.Runnable {
 		const int MSG_TIMEOUT = 1;
 		const string ParamSig = "(Ljava/lang/Object;)V";
-		internal const string TaskClass = "fr/ralsadex/sdk/utils/tasks/AsyncRunnable";
+		internal const string AsyncRunnableClass = "fr/ralsadex/sdk/utils/tasks/AsyncRunnable";
 
 		readonly object gate = new object ();
 		AsyncRunnable_State state = AsyncRunnable_State.IDLE;
@@ -104,7 +104,7 @@ namespace TalsaliaJava.fr.ralsadex.sdk.utils.tasks {
 			JObject l;
 			lock (gate)
 				l = listener;
-			l?.Call (callback, "(L" + TaskClass + ";Ljava/lang/Object;)V", this, param);
+			l?.Call (callback, "(L" + AsyncRunnableClass + ";Ljava/lang/Object;)V", this, param);
 		}
 
 		public void cancel ()
