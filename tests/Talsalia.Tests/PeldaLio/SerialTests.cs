@@ -199,7 +199,7 @@ namespace Talsalia.Tests.PeldaLio {
 				far.Cts = true;
 				Assert.True (com.SetLatency (2));
 				Assert.False (com.SetLatency (0));
-				Assert.Equal ((true, true, true, 2, 57600), (far.Rts, far.HardwareFlowControl, far.XonXoff, (int) far.Latency, far.BaudRate));
+				Assert.Equal ((true, true, true, 2, 57600), (far.Rts, far.HardwareFlowControl, far.XonXoff, far.Latency, far.BaudRate));
 				Assert.Equal ((true, (sbyte) 2), (com.Cts, com.Latency));
 
 				far.Send (Bytes ("stale"));

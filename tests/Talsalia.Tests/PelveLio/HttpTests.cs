@@ -113,7 +113,7 @@ namespace Talsalia.Tests.PelveLio {
 		{
 			var bytes = Enumerable.Range (0, 70000).Select (i => (byte) (i * 7)).ToArray ();
 			using var server = new Server (200, bytes);
-			var path = Path.Combine (Path.GetTempPath (), "talsalia-test-9", Guid.NewGuid () + ".bin");
+			var path = Path.Combine (Path.GetTempPath (), "talsalia-tests", Guid.NewGuid () + ".bin");
 			var listener = new OnDownloaded ();
 			var tag = new Java.Lang.String ("firmware");
 			new FileDownloader (Application.Context, path, listener, tag).Execute (new URL (server.Url + "fw.bin"));
@@ -141,7 +141,7 @@ namespace Talsalia.Tests.PelveLio {
 				Assert.Contains (server.Url + "missing", getter.Throwable.Message);
 			}
 
-			var path = Path.Combine (Path.GetTempPath (), "talsalia-test-9", Guid.NewGuid () + ".bin");
+			var path = Path.Combine (Path.GetTempPath (), "talsalia-tests", Guid.NewGuid () + ".bin");
 			var listener = new OnDownloaded ();
 			new FileDownloader (Application.Context, path, listener).Execute (new URL ($"http://127.0.0.1:{FreePort ()}/fw.bin"));
 			var call = listener.Next ();
